@@ -1,0 +1,117 @@
+namespace Rewrite_Card___OCX_Driver_V22___VB2008
+{
+    using Microsoft.VisualBasic;
+    using Microsoft.VisualBasic.CompilerServices;
+    using System.Diagnostics;
+    using System.Windows.Forms;
+
+    public partial class Form4E : Form
+    {
+        private void SetKey(ref int index)
+        {
+            ArrKey[1].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "SPC", index == 1, "SPC", index == 2, "00" }));
+            ArrKey[2].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "!", index == 1, "!", index == 2, "1" }));
+            ArrKey[3].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "\"", index == 1, "\"", index == 2, "02" }));
+            ArrKey[4].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "#", index == 1, "#", index == 2, "03" }));
+            ArrKey[5].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "$", index == 1, "$", index == 2, "04" }));
+            ArrKey[6].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "%", index == 1, "%", index == 2, "05" }));
+            ArrKey[7].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "&&", index == 1, "&&", index == 2, "06" }));
+            ArrKey[8].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "'", index == 1, "'", index == 2, "07" }));
+            ArrKey[9].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "(", index == 1, "(", index == 2, "08" }));
+            ArrKey[10].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, ")", index == 1, ")", index == 2, "09" }));
+            ArrKey[11].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "*", index == 1, "*", index == 2, "10" }));
+            ArrKey[12].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "+", index == 1, "+", index == 2, "11" }));
+            ArrKey[13].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, ",", index == 1, ",", index == 2, "12" }));
+            ArrKey[14].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "-", index == 1, "-", index == 2, "13" }));
+            ArrKey[15].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, ".", index == 1, ".", index == 2, "14" }));
+            ArrKey[16].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "/", index == 1, "/", index == 2, "15" }));
+            ArrKey[17].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "0", index == 1, "0", index == 2, "16" }));
+            ArrKey[18].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "1", index == 1, "1", index == 2, "17" }));
+            ArrKey[19].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "2", index == 1, "2", index == 2, "18" }));
+            ArrKey[20].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "3", index == 1, "3", index == 2, "19" }));
+            ArrKey[21].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "4", index == 1, "4", index == 2, "20" }));
+            ArrKey[22].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "5", index == 1, "5", index == 2, "21" }));
+            ArrKey[23].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "6", index == 1, "6", index == 2, "22" }));
+            ArrKey[24].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "7", index == 1, "7", index == 2, "23" }));
+            ArrKey[25].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "8", index == 1, "8", index == 2, "24" }));
+            ArrKey[26].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "9", index == 1, "9", index == 2, "25" }));
+            ArrKey[27].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, ":", index == 1, ":", index == 2, "26" }));
+            ArrKey[28].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, ";", index == 1, ";", index == 2, "27" }));
+            ArrKey[29].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "<", index == 1, "<", index == 2, "28" }));
+            ArrKey[30].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "=", index == 1, "=", index == 2, "29" }));
+            ArrKey[31].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, ">", index == 1, ">", index == 2, "30" }));
+            ArrKey[32].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "?", index == 1, "?", index == 2, "31" }));
+            ArrKey[33].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "@", index == 1, "@", index == 2, "32" }));
+            ArrKey[34].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "A", index == 1, "A", index == 2, "33" }));
+            ArrKey[35].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "B", index == 1, "B", index == 2, "34" }));
+            ArrKey[36].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "C", index == 1, "C", index == 2, "35" }));
+            ArrKey[37].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "D", index == 1, "D", index == 2, "36" }));
+            ArrKey[38].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "E", index == 1, "E", index == 2, "37" }));
+            ArrKey[39].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "F", index == 1, "F", index == 2, "38" }));
+            ArrKey[40].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "G", index == 1, "G", index == 2, "39" }));
+            ArrKey[41].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "H", index == 1, "H", index == 2, "40" }));
+            ArrKey[42].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "I", index == 1, "I", index == 2, "41" }));
+            ArrKey[43].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "J", index == 1, "J", index == 2, "42" }));
+            ArrKey[44].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "K", index == 1, "K", index == 2, "43" }));
+            ArrKey[45].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "L", index == 1, "L", index == 2, "44" }));
+            ArrKey[46].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "M", index == 1, "M", index == 2, "45" }));
+            ArrKey[47].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "N", index == 1, "N", index == 2, "46" }));
+            ArrKey[48].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "O", index == 1, "O", index == 2, "47" }));
+            ArrKey[49].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "P", index == 1, "P", index == 2, "48" }));
+            ArrKey[50].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "Q", index == 1, "Q", index == 2, "49" }));
+            ArrKey[51].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "R", index == 1, "R", index == 2, "50" }));
+            ArrKey[52].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "S", index == 1, "S", index == 2, "51" }));
+            ArrKey[53].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "T", index == 1, "T", index == 2, "52" }));
+            ArrKey[54].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "U", index == 1, "U", index == 2, "53" }));
+            ArrKey[55].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "V", index == 1, "V", index == 2, "54" }));
+            ArrKey[56].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "W", index == 1, "W", index == 2, "55" }));
+            ArrKey[57].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "X", index == 1, "X", index == 2, "56" }));
+            ArrKey[58].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "Y", index == 1, "Y", index == 2, "57" }));
+            ArrKey[59].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "Z", index == 1, "Z", index == 2, "58" }));
+            ArrKey[60].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "[", index == 1, "[", index == 2, "59" }));
+            ArrKey[61].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, @"\", index == 1, @"\", index == 2, "60" }));
+            ArrKey[62].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "]", index == 1, "]", index == 2, "61" }));
+            ArrKey[63].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "^", index == 1, "^", index == 2, "62" }));
+            ArrKey[64].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "_", index == 1, "_", index == 2, "63" }));
+            ArrKey[65].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "NUL", index == 1, "`", index == 2, "64" }));
+            ArrKey[66].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "SOH", index == 1, "a", index == 2, "65" }));
+            ArrKey[67].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "STX", index == 1, "b", index == 2, "66" }));
+            ArrKey[68].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "ETX", index == 1, "c", index == 2, "67" }));
+            ArrKey[69].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "EOT", index == 1, "d", index == 2, "68" }));
+            ArrKey[70].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "ENQ", index == 1, "e", index == 2, "69" }));
+            ArrKey[71].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "ACK", index == 1, "f", index == 2, "70" }));
+            ArrKey[72].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "BEL", index == 1, "g", index == 2, "71" }));
+            ArrKey[73].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "BS", index == 1, "h", index == 2, "72" }));
+            ArrKey[74].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "HT", index == 1, "i", index == 2, "73" }));
+            ArrKey[75].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "LF", index == 1, "j", index == 2, "74" }));
+            ArrKey[76].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "VT", index == 1, "k", index == 2, "75" }));
+            ArrKey[77].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "FF", index == 1, "l", index == 2, "76" }));
+            ArrKey[78].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "CR", index == 1, "m", index == 2, "77" }));
+            ArrKey[79].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "SO", index == 1, "n", index == 2, "78" }));
+            ArrKey[80].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "SI", index == 1, "o", index == 2, "79" }));
+            ArrKey[81].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "DLE", index == 1, "p", index == 2, "80" }));
+            ArrKey[82].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "DC1", index == 1, "q", index == 2, "81" }));
+            ArrKey[83].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "DC2", index == 1, "r", index == 2, "82" }));
+            ArrKey[84].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "DC3", index == 1, "s", index == 2, "83" }));
+            ArrKey[85].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "DC4", index == 1, "t", index == 2, "84" }));
+            ArrKey[86].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "NAK", index == 1, "u", index == 2, "85" }));
+            ArrKey[87].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "SYN", index == 1, "v", index == 2, "86" }));
+            ArrKey[88].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "ETB", index == 1, "w", index == 2, "87" }));
+            ArrKey[89].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "CAN", index == 1, "x", index == 2, "88" }));
+            ArrKey[90].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "EM", index == 1, "y", index == 2, "89" }));
+            ArrKey[91].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "SUB", index == 1, "z", index == 2, "90" }));
+            ArrKey[92].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "ESC", index == 1, "{", index == 2, "91" }));
+            ArrKey[93].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "FS", index == 1, "|", index == 2, "92" }));
+            ArrKey[94].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "GS", index == 1, "}", index == 2, "93" }));
+            ArrKey[95].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "RS", index == 1, "~", index == 2, "94" }));
+            ArrKey[96].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "US", index == 1, "DEL", index == 2, "95" }));
+            ArrKey[97].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "FNC3", index == 1, "FNC3", index == 2, "96" }));
+            ArrKey[98].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "FNC2", index == 1, "FNC2", index == 2, "97" }));
+            ArrKey[99].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "Shift", index == 1, "Shift", index == 2, "98" }));
+            ArrKey[100].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "CodeC", index == 1, "CodeC", index == 2, "99" }));
+            ArrKey[101].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "CodeB", index == 1, "FNC4", index == 2, "CodeB" }));
+            ArrKey[102].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "FNC4", index == 1, "CodeA", index == 2, "CodeA" }));
+            ArrKey[103].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "FNC1", index == 1, "FNC1", index == 2, "FNC1" }));
+        }
+    }
+}
