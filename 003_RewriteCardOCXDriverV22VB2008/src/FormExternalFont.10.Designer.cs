@@ -762,7 +762,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 
             ArrLblDot[R, C].BackColor = (Color)Interaction.IIf(ArrLblDot[R, C].BackColor == Color.White, Color.Black, Color.White);
 
-            ArrIntDot[R, C] = Conversions.ToInteger(Interaction.IIf(ArrLblDot[R, C].BackColor == Color.White, 1, 0));
+            ArrIntDot[R, C] = Conversions.ToInteger(Interaction.IIf(ArrLblDot[R, C].BackColor == Color.Black, 1, 0));
         }
 
         private void LblDot_DoubleClick(object sender, System.EventArgs e)

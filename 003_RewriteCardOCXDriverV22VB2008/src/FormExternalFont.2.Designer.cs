@@ -1,6 +1,5 @@
 namespace Rewrite_Card___OCX_Driver_V22___VB2008
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class FormExternalFont : global::System.Windows.Forms.Form
 	{
 		internal virtual global::System.Windows.Forms.Label Label93

@@ -124,6 +124,318 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             }
         }
 
+        internal virtual Label Label157 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label157; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label157 != null)
+                {
+                    _Label157.DoubleClick -= tempEventHandler;
+                    _Label157.Click -= tempEventHandler1;
+                }
+
+                _Label157 = value;
+                if (_Label157 != null)
+                {
+                    _Label157.DoubleClick += tempEventHandler;
+                    _Label157.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label156 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label156; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label156 != null)
+                {
+                    _Label156.DoubleClick -= tempEventHandler;
+                    _Label156.Click -= tempEventHandler1;
+                }
+
+                _Label156 = value;
+                if (_Label156 != null)
+                {
+                    _Label156.DoubleClick += tempEventHandler;
+                    _Label156.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label155 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label155; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label155 != null)
+                {
+                    _Label155.DoubleClick -= tempEventHandler;
+                    _Label155.Click -= tempEventHandler1;
+                }
+
+                _Label155 = value;
+                if (_Label155 != null)
+                {
+                    _Label155.DoubleClick += tempEventHandler;
+                    _Label155.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label154 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label154; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label154 != null)
+                {
+                    _Label154.DoubleClick -= tempEventHandler;
+                    _Label154.Click -= tempEventHandler1;
+                }
+
+                _Label154 = value;
+                if (_Label154 != null)
+                {
+                    _Label154.DoubleClick += tempEventHandler;
+                    _Label154.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label153 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label153; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label153 != null)
+                {
+                    _Label153.DoubleClick -= tempEventHandler;
+                    _Label153.Click -= tempEventHandler1;
+                }
+
+                _Label153 = value;
+                if (_Label153 != null)
+                {
+                    _Label153.DoubleClick += tempEventHandler;
+                    _Label153.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label152 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label152; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label152 != null)
+                {
+                    _Label152.DoubleClick -= tempEventHandler;
+                    _Label152.Click -= tempEventHandler1;
+                }
+
+                _Label152 = value;
+                if (_Label152 != null)
+                {
+                    _Label152.DoubleClick += tempEventHandler;
+                    _Label152.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label151 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label151; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label151 != null)
+                {
+                    _Label151.DoubleClick -= tempEventHandler;
+                    _Label151.Click -= tempEventHandler1;
+                }
+
+                _Label151 = value;
+                if (_Label151 != null)
+                {
+                    _Label151.DoubleClick += tempEventHandler;
+                    _Label151.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label150 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label150; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label150 != null)
+                {
+                    _Label150.DoubleClick -= tempEventHandler;
+                    _Label150.Click -= tempEventHandler1;
+                }
+
+                _Label150 = value;
+                if (_Label150 != null)
+                {
+                    _Label150.DoubleClick += tempEventHandler;
+                    _Label150.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label149 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label149; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label149 != null)
+                {
+                    _Label149.DoubleClick -= tempEventHandler;
+                    _Label149.Click -= tempEventHandler1;
+                }
+
+                _Label149 = value;
+                if (_Label149 != null)
+                {
+                    _Label149.DoubleClick += tempEventHandler;
+                    _Label149.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label148 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label148; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label148 != null)
+                {
+                    _Label148.DoubleClick -= tempEventHandler;
+                    _Label148.Click -= tempEventHandler1;
+                }
+
+                _Label148 = value;
+                if (_Label148 != null)
+                {
+                    _Label148.DoubleClick += tempEventHandler;
+                    _Label148.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label147 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label147; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label147 != null)
+                {
+                    _Label147.DoubleClick -= tempEventHandler;
+                    _Label147.Click -= tempEventHandler1;
+                }
+
+                _Label147 = value;
+                if (_Label147 != null)
+                {
+                    _Label147.DoubleClick += tempEventHandler;
+                    _Label147.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label146 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label146; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label146 != null)
+                {
+                    _Label146.DoubleClick -= tempEventHandler;
+                    _Label146.Click -= tempEventHandler1;
+                }
+
+                _Label146 = value;
+                if (_Label146 != null)
+                {
+                    _Label146.DoubleClick += tempEventHandler;
+                    _Label146.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label145 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label145; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label145 != null)
+                {
+                    _Label145.DoubleClick -= tempEventHandler;
+                    _Label145.Click -= tempEventHandler1;
+                }
+
+                _Label145 = value;
+                if (_Label145 != null)
+                {
+                    _Label145.DoubleClick += tempEventHandler;
+                    _Label145.Click += tempEventHandler1;
+                }
+            }
+        }
+
         internal virtual Label Label144 {
             [System.Diagnostics.DebuggerNonUserCode()]
             get { return _Label144; }
@@ -683,6 +995,582 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
                 {
                     _Label121.DoubleClick += tempEventHandler;
                     _Label121.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label192 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label192; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label192 != null)
+                {
+                    _Label192.DoubleClick -= tempEventHandler;
+                    _Label192.Click -= tempEventHandler1;
+                }
+
+                _Label192 = value;
+                if (_Label192 != null)
+                {
+                    _Label192.DoubleClick += tempEventHandler;
+                    _Label192.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label191 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label191; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label191 != null)
+                {
+                    _Label191.DoubleClick -= tempEventHandler;
+                    _Label191.Click -= tempEventHandler1;
+                }
+
+                _Label191 = value;
+                if (_Label191 != null)
+                {
+                    _Label191.DoubleClick += tempEventHandler;
+                    _Label191.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label190 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label190; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label190 != null)
+                {
+                    _Label190.DoubleClick -= tempEventHandler;
+                    _Label190.Click -= tempEventHandler1;
+                }
+
+                _Label190 = value;
+                if (_Label190 != null)
+                {
+                    _Label190.DoubleClick += tempEventHandler;
+                    _Label190.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label189 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label189; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label189 != null)
+                {
+                    _Label189.DoubleClick -= tempEventHandler;
+                    _Label189.Click -= tempEventHandler1;
+                }
+
+                _Label189 = value;
+                if (_Label189 != null)
+                {
+                    _Label189.DoubleClick += tempEventHandler;
+                    _Label189.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label188 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label188; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label188 != null)
+                {
+                    _Label188.DoubleClick -= tempEventHandler;
+                    _Label188.Click -= tempEventHandler1;
+                }
+
+                _Label188 = value;
+                if (_Label188 != null)
+                {
+                    _Label188.DoubleClick += tempEventHandler;
+                    _Label188.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label187 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label187; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label187 != null)
+                {
+                    _Label187.DoubleClick -= tempEventHandler;
+                    _Label187.Click -= tempEventHandler1;
+                }
+
+                _Label187 = value;
+                if (_Label187 != null)
+                {
+                    _Label187.DoubleClick += tempEventHandler;
+                    _Label187.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label186 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label186; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label186 != null)
+                {
+                    _Label186.DoubleClick -= tempEventHandler;
+                    _Label186.Click -= tempEventHandler1;
+                }
+
+                _Label186 = value;
+                if (_Label186 != null)
+                {
+                    _Label186.DoubleClick += tempEventHandler;
+                    _Label186.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label185 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label185; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label185 != null)
+                {
+                    _Label185.DoubleClick -= tempEventHandler;
+                    _Label185.Click -= tempEventHandler1;
+                }
+
+                _Label185 = value;
+                if (_Label185 != null)
+                {
+                    _Label185.DoubleClick += tempEventHandler;
+                    _Label185.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label184 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label184; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label184 != null)
+                {
+                    _Label184.DoubleClick -= tempEventHandler;
+                    _Label184.Click -= tempEventHandler1;
+                }
+
+                _Label184 = value;
+                if (_Label184 != null)
+                {
+                    _Label184.DoubleClick += tempEventHandler;
+                    _Label184.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label183 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label183; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label183 != null)
+                {
+                    _Label183.DoubleClick -= tempEventHandler;
+                    _Label183.Click -= tempEventHandler1;
+                }
+
+                _Label183 = value;
+                if (_Label183 != null)
+                {
+                    _Label183.DoubleClick += tempEventHandler;
+                    _Label183.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label182 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label182; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label182 != null)
+                {
+                    _Label182.DoubleClick -= tempEventHandler;
+                    _Label182.Click -= tempEventHandler1;
+                }
+
+                _Label182 = value;
+                if (_Label182 != null)
+                {
+                    _Label182.DoubleClick += tempEventHandler;
+                    _Label182.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label181 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label181; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label181 != null)
+                {
+                    _Label181.DoubleClick -= tempEventHandler;
+                    _Label181.Click -= tempEventHandler1;
+                }
+
+                _Label181 = value;
+                if (_Label181 != null)
+                {
+                    _Label181.DoubleClick += tempEventHandler;
+                    _Label181.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label180 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label180; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label180 != null)
+                {
+                    _Label180.DoubleClick -= tempEventHandler;
+                    _Label180.Click -= tempEventHandler1;
+                }
+
+                _Label180 = value;
+                if (_Label180 != null)
+                {
+                    _Label180.DoubleClick += tempEventHandler;
+                    _Label180.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label179 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label179; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label179 != null)
+                {
+                    _Label179.DoubleClick -= tempEventHandler;
+                    _Label179.Click -= tempEventHandler1;
+                }
+
+                _Label179 = value;
+                if (_Label179 != null)
+                {
+                    _Label179.DoubleClick += tempEventHandler;
+                    _Label179.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label178 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label178; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label178 != null)
+                {
+                    _Label178.DoubleClick -= tempEventHandler;
+                    _Label178.Click -= tempEventHandler1;
+                }
+
+                _Label178 = value;
+                if (_Label178 != null)
+                {
+                    _Label178.DoubleClick += tempEventHandler;
+                    _Label178.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label177 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label177; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label177 != null)
+                {
+                    _Label177.DoubleClick -= tempEventHandler;
+                    _Label177.Click -= tempEventHandler1;
+                }
+
+                _Label177 = value;
+                if (_Label177 != null)
+                {
+                    _Label177.DoubleClick += tempEventHandler;
+                    _Label177.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label176 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label176; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label176 != null)
+                {
+                    _Label176.DoubleClick -= tempEventHandler;
+                    _Label176.Click -= tempEventHandler1;
+                }
+
+                _Label176 = value;
+                if (_Label176 != null)
+                {
+                    _Label176.DoubleClick += tempEventHandler;
+                    _Label176.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label175 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label175; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label175 != null)
+                {
+                    _Label175.DoubleClick -= tempEventHandler;
+                    _Label175.Click -= tempEventHandler1;
+                }
+
+                _Label175 = value;
+                if (_Label175 != null)
+                {
+                    _Label175.DoubleClick += tempEventHandler;
+                    _Label175.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label174 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label174; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label174 != null)
+                {
+                    _Label174.DoubleClick -= tempEventHandler;
+                    _Label174.Click -= tempEventHandler1;
+                }
+
+                _Label174 = value;
+                if (_Label174 != null)
+                {
+                    _Label174.DoubleClick += tempEventHandler;
+                    _Label174.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label173 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label173; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label173 != null)
+                {
+                    _Label173.DoubleClick -= tempEventHandler;
+                    _Label173.Click -= tempEventHandler1;
+                }
+
+                _Label173 = value;
+                if (_Label173 != null)
+                {
+                    _Label173.DoubleClick += tempEventHandler;
+                    _Label173.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label172 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label172; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label172 != null)
+                {
+                    _Label172.DoubleClick -= tempEventHandler;
+                    _Label172.Click -= tempEventHandler1;
+                }
+
+                _Label172 = value;
+                if (_Label172 != null)
+                {
+                    _Label172.DoubleClick += tempEventHandler;
+                    _Label172.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label171 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label171; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label171 != null)
+                {
+                    _Label171.DoubleClick -= tempEventHandler;
+                    _Label171.Click -= tempEventHandler1;
+                }
+
+                _Label171 = value;
+                if (_Label171 != null)
+                {
+                    _Label171.DoubleClick += tempEventHandler;
+                    _Label171.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label170 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label170; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label170 != null)
+                {
+                    _Label170.DoubleClick -= tempEventHandler;
+                    _Label170.Click -= tempEventHandler1;
+                }
+
+                _Label170 = value;
+                if (_Label170 != null)
+                {
+                    _Label170.DoubleClick += tempEventHandler;
+                    _Label170.Click += tempEventHandler1;
+                }
+            }
+        }
+
+        internal virtual Label Label169 {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get { return _Label169; }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label169 != null)
+                {
+                    _Label169.DoubleClick -= tempEventHandler;
+                    _Label169.Click -= tempEventHandler1;
+                }
+
+                _Label169 = value;
+                if (_Label169 != null)
+                {
+                    _Label169.DoubleClick += tempEventHandler;
+                    _Label169.Click += tempEventHandler1;
                 }
             }
         }

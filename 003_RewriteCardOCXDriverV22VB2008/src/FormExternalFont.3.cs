@@ -5,7 +5,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
     using System.Runtime.CompilerServices;
     using Microsoft.VisualBasic.CompilerServices;
 
-    [DesignerGenerated()]
     public partial class FormExternalFont : System.Windows.Forms.Form
     {
         internal virtual System.Windows.Forms.Label Label573

@@ -1,5 +1,4 @@
 namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
     public partial class FormExternalFont : System.Windows.Forms.Form {
         /// <summary>
         /// Every LblY label routes Click and DoubleClick to the same shared handlers, so the
@@ -979,6 +978,73 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
                 // same values again, so repeated clicks are harmless.
                 ArrIntDot[i, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "Tag", new object[0], null, null, null))] = 1;
             }
+        }
+
+        /// <summary>
+        /// Fills the clicked row as LblX_Click fills a column.
+        /// </summary>
+        private void LblY_Click(System.Object sender, System.EventArgs e) {
+            int row = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(((System.Windows.Forms.Control)sender).Tag);
+            SetDots(row, row, 1, FontSize, true);
+        }
+
+        /// <summary>
+        /// Clears the double-clicked column, as LblDot_DoubleClick clears a dot.
+        /// </summary>
+        private void LblX_DbClick(System.Object sender, System.EventArgs e) {
+            int column = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(((System.Windows.Forms.Control)sender).Tag);
+            SetDots(1, FontSize, column, column, false);
+        }
+
+        /// <summary>
+        /// Clears the double-clicked row.
+        /// </summary>
+        private void LblY_DbClick(System.Object sender, System.EventArgs e) {
+            int row = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(((System.Windows.Forms.Control)sender).Tag);
+            SetDots(row, row, 1, FontSize, false);
+        }
+
+        /// <summary>
+        /// Fill All sets every dot, Clear All clears them.
+        /// </summary>
+        private void BtnAll_Click(System.Object sender, System.EventArgs e) {
+            SetDots(1, FontSize, 1, FontSize, sender == BtnFillAll);
+        }
+
+        private void Radiodot_Click(System.Object sender, System.EventArgs e) {
+            FontSize = sender == Radio16dot ? 16 : 24;
+        }
+
+        /// <summary>
+        /// Paints the dots of the given rows and columns black and records them as set (1), or
+        /// white and clear (0).
+        /// </summary>
+        private void SetDots(int firstRow, int lastRow, int firstColumn, int lastColumn, bool set) {
+            for (int i = firstRow; i <= lastRow; i++) {
+                for (int j = firstColumn; j <= lastColumn; j++) {
+                    ArrLblDot[i, j].BackColor = set ? System.Drawing.Color.Black : System.Drawing.Color.White;
+                    ArrIntDot[i, j] = set ? 1 : 0;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Hands the 44h/45h data to the main window: font size specification, external character
+        /// registration number and external font data. The glyph goes column by column, eight dots
+        /// a byte from the top with the first dot as the lowest bit, high digit first, as
+        /// BtnBMPFile_Click packs an image.
+        /// </summary>
+        private void BtnNext_Click(System.Object sender, System.EventArgs e) {
+            string data = "";
+            for (int j = 1; j <= FontSize; j++) {
+                for (int k = 0; k < FontSize; k += 8) {
+                    data += Microsoft.VisualBasic.Conversion.Hex(ArrIntDot[k + 8, j] * 8 + ArrIntDot[k + 7, j] * 4 + ArrIntDot[k + 6, j] * 2 + ArrIntDot[k + 5, j])
+                        + Microsoft.VisualBasic.Conversion.Hex(ArrIntDot[k + 4, j] * 8 + ArrIntDot[k + 3, j] * 4 + ArrIntDot[k + 2, j] * 2 + ArrIntDot[k + 1, j]);
+                }
+            }
+
+            Common.StrPrintdata = FontSize + "," + ExFontNo.Value + "," + data;
+            Close();
         }
         #endregion
     }

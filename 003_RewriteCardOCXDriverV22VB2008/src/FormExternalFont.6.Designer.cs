@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 namespace Rewrite_Card___OCX_Driver_V22___VB2008
 {
-    [DesignerGenerated()]
     public partial class FormExternalFont : Form
     {
         internal virtual Label Label277 {

@@ -4,7 +4,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
     using System.Diagnostics;
     using System.Windows.Forms;
 
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class FormExternalFont : Form
     {
         internal virtual Label Label333
