@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 namespace Rewrite_Card___OCX_Driver_V22___VB2008
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form4E : Form
     {
         #region Properties

@@ -623,6 +623,9 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
                 Common.StrPrintdata = Common.StrPrintdata + "7," + ComboStart.Text + ComboEnd.Text + ",";
 
             Common.StrPrintdata = Common.StrPrintdata + LblBarcodeData.Text;
+            // Closed first: under Mono a modal form disposed inside its own loop leaves the main
+            // window disabled.
+            this.Close();
             this.Dispose();
         }
 

@@ -10,8 +10,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 	public partial class FrmRewriteCommandDemo : System.Windows.Forms.Form
 	{
 
-		private Button _BtnCmd32;
-
 		internal virtual Button BtnCmd32
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -32,8 +30,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 					_BtnCmd32.Click += handler;
 			}
 		}
-
-		private Button _BtnCmd31;
 
 		internal virtual Button BtnCmd31
 		{
@@ -56,8 +52,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			}
 		}
 
-		private Button _BtnCmd23;
-
 		internal virtual Button BtnCmd23
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -78,8 +72,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 					_BtnCmd23.Click += handler;
 			}
 		}
-
-		private Button _BtnCmd22;
 
 		internal virtual Button BtnCmd22
 		{
@@ -102,8 +94,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			}
 		}
 
-		private Button _BtnCmd25;
-
 		internal virtual Button BtnCmd25
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -125,8 +115,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			}
 		}
 
-		private Button _BtnCmd21;
-
 		internal virtual Button BtnCmd21
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -140,23 +128,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			set
 			{
 				EventHandler handler = BtnCmd21_Click;
-				EventHandler handler1 = BtnCmd21_Click_1;
 				if (_BtnCmd21 != null)
 				{
 					_BtnCmd21.Click -= handler;
-					_BtnCmd21.Click -= handler1;
 				}
 
 				_BtnCmd21 = value;
 				if (_BtnCmd21 != null)
 				{
 					_BtnCmd21.Click += handler;
-					_BtnCmd21.Click += handler1;
 				}
 			}
 		}
-
-		private TabPage _PageRFID;
 
 		internal virtual TabPage PageRFID
 		{
@@ -174,8 +157,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			}
 		}
 
-		private GroupBox _GroupKey;
-
 		internal virtual GroupBox GroupKey
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -191,8 +172,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 				_GroupKey = value;
 			}
 		}
-
-		private RadioButton _RadKeyA;
 
 		internal virtual RadioButton RadKeyA
 		{
@@ -210,8 +189,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			}
 		}
 
-		private Label _LblAddress;
-
 		internal virtual Label LblAddress
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -227,8 +204,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 				_LblAddress = value;
 			}
 		}
-
-		private RadioButton _RadKeyB;
 
 		internal virtual RadioButton RadKeyB
 		{
@@ -246,8 +221,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			}
 		}
 
-		private TextBox _TxtKey;
-
 		internal virtual TextBox TxtKey
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -263,8 +236,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 				_TxtKey = value;
 			}
 		}
-
-		private Button _BtnWriteRFID;
 
 		internal virtual Button BtnWriteRFID
 		{
@@ -287,8 +258,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			}
 		}
 
-		private Button _BtnReadRFID;
-
 		internal virtual Button BtnReadRFID
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -309,8 +278,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 					_BtnReadRFID.Click += handler;
 			}
 		}
-
-		private Button _BtnSNR;
 
 		internal virtual Button BtnSNR
 		{
@@ -333,8 +300,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			}
 		}
 
-		private TextBox _TxtAddress;
-
 		internal virtual TextBox TxtAddress
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -350,8 +315,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 				_TxtAddress = value;
 			}
 		}
-
-		private TextBox _TxtMifareRead;
 
 		internal virtual TextBox TxtMifareRead
 		{
@@ -369,8 +332,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			}
 		}
 
-		private TextBox _TxtSNR;
-
 		internal virtual TextBox TxtSNR
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -386,8 +347,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 				_TxtSNR = value;
 			}
 		}
-
-		private TextBox _TxtMifareWrite;
 
 		internal virtual TextBox TxtMifareWrite
 		{
@@ -405,8 +364,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			}
 		}
 
-		private TextBox _TxtCardID;
-
 		internal virtual TextBox TxtCardID
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -422,8 +379,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 				_TxtCardID = value;
 			}
 		}
-
-		private Label _LblCardID;
 
 		internal virtual Label LblCardID
 		{
@@ -441,8 +396,6 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			}
 		}
 
-		private Button _BtnBlockBMP;
-
 		internal virtual Button BtnBlockBMP
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -455,7 +408,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = BtnBlockBMP_Click;
+				EventHandler handler = BtnBMPFile_Click;
 				if (_BtnBlockBMP != null)
 					_BtnBlockBMP.Click -= handler;
 				_BtnBlockBMP = value;

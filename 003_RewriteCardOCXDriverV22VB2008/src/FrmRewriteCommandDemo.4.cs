@@ -100,7 +100,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
                 SendCmd(77L, Common.StrPrintdata, 5000L);
         }
 
-        private void BtnCmd4EClick(object sender, EventArgs e)
+        private void BtnCmd4E_Click(object sender, EventArgs e)
         {
             LblHints.Text = Strings.Space(9) + "Send: STX 4Eh 'BarCode Control Header String' 'Barcode Data String' ETX BCC\r\n" +
                             "Response: STX 4Eh Status ETX BCC";
@@ -546,6 +546,125 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
                     CommunicationResultProperty();
                 }
             }
+        }
+
+        // Locked, the command groups and tab pages are disabled.
+        private void LockCmd(bool locked)
+        {
+            GBoxPrint.Enabled = !locked;
+            GBoxCardControl.Enabled = !locked;
+            GBoxStatus.Enabled = !locked;
+            GBoxOthers.Enabled = !locked;
+            GBoxCancel.Enabled = !locked;
+            PageMg.Enabled = !locked;
+            PageRFID.Enabled = !locked;
+        }
+
+        // "Open": opens the control on the chosen port and baud rate and claims it.
+        private void SetComPort(object sender, EventArgs e)
+        {
+            ClosePort();
+
+            if (AxVisualCard1.Open(intPortNo, intBaudRate, 8, 0) != 0 || AxVisualCard1.Claim(1000) != 0)
+            {
+                ResultPorperty();
+                return;
+            }
+
+            LockCmd(false);
+            StatusBarPanel1.Text = TxtPortNo.Text + " is opened at " + TxtBaudRate.Text + " bps";
+            StatusBarPanel2.Text = "";
+        }
+
+        private void ClosePort()
+        {
+            AxVisualCard1.Release();
+            AxVisualCard1.Close();
+            LockCmd(true);
+        }
+
+        private void ResultPorperty()
+        {
+            StatusBarPanel1.Text = "Control error: Result = " + Conversion.Hex(AxVisualCard1.Result) + "h";
+        }
+
+        private void StatusProperty()
+        {
+            StatusBarPanel1.Text = "Command not acknowledged: Status = " + Conversion.Hex(AxVisualCard1.Status) + "h";
+        }
+
+        private void CommunicationResultProperty()
+        {
+            StatusBarPanel1.Text = "RS232 error: CommunicationResult = " + Conversion.Hex(AxVisualCard1.CommunicationResult) + "h";
+        }
+
+        private void ModelToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            IntModelNo = Conversions.ToInteger(PickMenuItem(sender, TxtModel));
+        }
+
+        // A new port or baud rate is used at the next Open.
+        private void PortToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            intPortNo = Conversions.ToInteger(PickMenuItem(sender, TxtPortNo));
+        }
+
+        // The rates are numbered from 0 (2400) and tagged from 1.
+        private void BaudRateToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            intBaudRate = Conversions.ToInteger(PickMenuItem(sender, TxtBaudRate)) - 1;
+        }
+
+        // Checks the picked menu item, unchecks its siblings, shows its text and gives its Tag.
+        private object PickMenuItem(object sender, TextBox shown)
+        {
+            ToolStripMenuItem picked = (ToolStripMenuItem)sender;
+            foreach (ToolStripMenuItem item in picked.Owner.Items)
+                item.Checked = item == picked;
+            shown.Text = picked.Text;
+            return picked.Tag;
+        }
+
+        private void IPAddressToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string address = Interaction.InputBox("Host IP address", "IP Address", ModuleHostComm.Host_Port_IP_Address, -1, -1);
+            if (Operators.CompareString(address, "", false) != 0)
+                ModuleHostComm.Host_Port_IP_Address = address;
+        }
+
+        private void WaitTimer_Tick(object sender, EventArgs e)
+        {
+            WaitTimeUpFlag = true;
+            WaitTimer.Stop();
+        }
+
+        private void BtnSNR_Click(object sender, EventArgs e)
+        {
+            SendMifare("25", "");
+        }
+
+        private void BtnReadRFID_Click(object sender, EventArgs e)
+        {
+            SendMifare("20", MifareKey() + TxtAddress.Text);
+        }
+
+        private void BtnWriteRFID_Click(object sender, EventArgs e)
+        {
+            SendMifare("21", MifareKey() + TxtAddress.Text + TxtMifareWrite.Text);
+        }
+
+        // Key A (60) or B (61), then the key.
+        private string MifareKey()
+        {
+            return Conversions.ToString(Interaction.IIf(RadKeyA.Checked, "60", "61")) + TxtKey.Text;
+        }
+
+        // 70h in the frame SendCmd reads back: a 4 digit header, the byte count, the subcommand
+        // at characters 7-8, then its parameters.
+        private void SendMifare(string subcommand, string parameters)
+        {
+            string body = subcommand + parameters;
+            SendCmd(0x70, "0000" + Strings.Right("0" + Conversion.Hex(Strings.Len(body) / 2), 2) + body, 5000L);
         }
     }
 }
