@@ -2,8 +2,8 @@
 // there is no COM off Windows. Built into AxInterop.CytaTra only when not building on Windows, so
 // that AxVisualCard : AxHost resolves to this class with AxVisualCard.cs unchanged. It holds only
 // the members AxVisualCard and the main window's InitializeComponent use. When initialisation ends
-// it makes the control's object from its CLSID (the loaded class carrying that Guid that is not a
-// COM import: the card device stand-in built beside it), then attaches to it and connects the event sink.
+// it makes the control's object from its CLSID (the class built beside it that carries that Guid
+// and is not a COM import: the card device stand-in), then attaches to it and connects the sink.
 using System;
 using System.ComponentModel;
 using System.Linq;

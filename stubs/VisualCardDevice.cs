@@ -177,12 +177,8 @@ namespace CytaTra
 				case 0x40: case 0x49: case 0x5F:
 					printBuffer.Clear();
 					return Ack;
-				case 0x41: case 0x4E: case 0x5A:
-					if (data == "")
-						return Reject;
-					if (command != 0x5A)
-						printBuffer.Add(data);
-					return Ack;
+				case 0x41: case 0x4E:
+					return Buffer(data, data != "");
 				// Internal image: data arrangement, X, Y, expansion image number.
 				case 0x42:
 					return Buffer(data, fields.Length == 4 && fields.All(IsNumber));
@@ -223,7 +219,7 @@ namespace CytaTra
 					return Ack;
 				case 0x5B:
 					return data == "0" || data == "1" ? Ack : Reject;
-				case 0x91:
+				case 0x5A: case 0x91:
 					return data == "" ? Reject : Ack;
 				case 0x95:
 					answerData = transportCount.ToString();
