@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using CytaTra;
 using Rewrite_Card___OCX_Driver_V22___VB2008;
@@ -164,6 +166,169 @@ namespace Tests
 			main.BtnCmd43.PerformClick();
 
 			Assert.Equal(0x58, main.AxVisualCard1.Command);
+		}
+
+		// A 1-bit BMP, bottom row first, palette 0 black and 1 white, each row padded to four bytes.
+		private static string WriteBitmap(int width, int height, params (int x, int y)[] black)
+		{
+			int stride = (width + 31) / 32 * 4;
+			byte[] pixels = new byte[stride * height];
+			for (int y = 0; y < height; y++)
+				for (int x = 0; x < width; x++)
+					if (!black.Contains((x, y)))
+						pixels[(height - 1 - y) * stride + x / 8] |= (byte)(0x80 >> (x % 8));
+			string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bmp");
+			using (BinaryWriter writer = new BinaryWriter(File.Create(path)))
+			{
+				writer.Write((byte)'B');
+				writer.Write((byte)'M');
+				writer.Write(62 + pixels.Length);
+				writer.Write(0);
+				writer.Write(62);
+				writer.Write(40);
+				writer.Write(width);
+				writer.Write(height);
+				writer.Write((short)1);
+				writer.Write((short)1);
+				writer.Write(0);
+				writer.Write(pixels.Length);
+				writer.Write(2835);
+				writer.Write(2835);
+				writer.Write(2);
+				writer.Write(2);
+				writer.Write(0);
+				writer.Write(0x00FFFFFF);
+				writer.Write(pixels);
+			}
+			return path;
+		}
+
+		[Fact]
+		public void BitmapFilePrintsItsColumnsInLineOrBlockMode()
+		{
+			FrmRewriteCommandDemo main = Ui.OpenPort();
+			// Columns 0102, 0800 and 8001: eight rows a byte from the top, the top row the lowest bit.
+			string path = WriteBitmap(3, 10, (0, 0), (0, 9), (1, 3), (2, 7), (2, 8));
+
+			Ui.Answer(Ui.OpenFile(path), Ui.Press("Yes"));
+			main.BtnBMPFile.PerformClick();
+			Assert.Equal(0x4D, main.AxVisualCard1.Command);
+			Assert.Equal("2,0,2,8001", main.AxVisualCard1.TxString);
+
+			Ui.Answer(Ui.OpenFile(path), Ui.Press("No"));
+			main.BtnBlockBMP.PerformClick();
+			Assert.Equal("0,0,2,010208008001", main.AxVisualCard1.TxString);
+			Assert.Equal("20h", main.TxtStatus.Text);
+			Assert.True(main.GBoxOthers.Enabled);
+			File.Delete(path);
+		}
+
+		[Fact]
+		public void BitmapWiderThanTheCardSendsNothing()
+		{
+			FrmRewriteCommandDemo main = Ui.OpenPort();
+			main.BtnCmd58.PerformClick();
+			string path = WriteBitmap(481, 1), title = null;
+			Ui.Answer(Ui.OpenFile(path), form =>
+			{
+				title = form.Text;
+				Ui.Press("OK")(form);
+			});
+			main.BtnBMPFile.PerformClick();
+
+			Assert.Equal("Image Size", title);
+			Assert.Equal(0x58, main.AxVisualCard1.Command);
+			File.Delete(path);
+		}
+
+		[Fact]
+		public void DischargeMethodIsAskedAgainUntilItIsZeroToTwo()
+		{
+			FrmRewriteCommandDemo main = Ui.OpenPort();
+			Ui.Answer(form =>
+			{
+				FormPrintBuffer print = (FormPrintBuffer)form;
+				print.TxtPrintData.Text = "HELLO";
+				print.BtnNext.PerformClick();
+			});
+			main.BtnCmd41.PerformClick();
+
+			Ui.Answer(Ui.Type("3"), Ui.Type("0"));
+			main.BtnCmd46.PerformClick();
+			Assert.Equal(0x46, main.AxVisualCard1.Command);
+			Assert.Equal("0", main.AxVisualCard1.TxString);
+			main.BtnCmd96.PerformClick();
+			Assert.Equal("1", main.TxtResponse.Text);
+
+			Ui.Answer(Ui.Type("1"));
+			main.BtnCmd47.PerformClick();
+			Assert.Equal(0x47, main.AxVisualCard1.Command);
+			Assert.Equal("1", main.AxVisualCard1.TxString);
+
+			Ui.Answer(Ui.Type("-1"), Ui.Type("2"));
+			main.BtnCmd48.PerformClick();
+			Assert.Equal(0x48, main.AxVisualCard1.Command);
+			Assert.Equal("2", main.AxVisualCard1.TxString);
+		}
+
+		[Fact]
+		public void CardDischargeYesNoOrCancel()
+		{
+			FrmRewriteCommandDemo main = Ui.OpenPort();
+			Ui.Answer(Ui.Press("Yes"));
+			main.BtnCmd50.PerformClick();
+			Assert.Equal(0x50, main.AxVisualCard1.Command);
+			Assert.Equal("1", main.AxVisualCard1.TxString);
+
+			Ui.Answer(Ui.Press("No"));
+			main.BtnCmd50.PerformClick();
+			Assert.Equal("0", main.AxVisualCard1.TxString);
+
+			main.BtnCmd58.PerformClick();
+			Ui.Answer(Ui.Press("Cancel"));
+			main.BtnCmd50.PerformClick();
+			Assert.Equal(0x58, main.AxVisualCard1.Command);
+		}
+
+		[Fact]
+		public void CleaningButtonIsSetOnlyPastTheWarning()
+		{
+			FrmRewriteCommandDemo main = Ui.OpenPort();
+			Ui.Answer(Ui.Press("Yes"), Ui.Press("Yes"));
+			main.BtnCmd5B.PerformClick();
+			Assert.Equal(0x5B, main.AxVisualCard1.Command);
+			Assert.Equal("1", main.AxVisualCard1.TxString);
+
+			Ui.Answer(Ui.Press("Yes"), Ui.Press("No"));
+			main.BtnCmd5B.PerformClick();
+			Assert.Equal("0", main.AxVisualCard1.TxString);
+
+			main.BtnCmd58.PerformClick();
+			Ui.Answer(Ui.Press("No"));
+			main.BtnCmd5B.PerformClick();
+			Assert.Equal(0x58, main.AxVisualCard1.Command);
+		}
+
+		[Fact]
+		public void VariousSettingSendsTheParameterAsTyped()
+		{
+			FrmRewriteCommandDemo main = Ui.OpenPort();
+			Ui.Answer(Ui.Press("Yes"), Ui.Type("A 12,3"));
+			main.BtnCmd91.PerformClick();
+
+			Assert.Equal(0x91, main.AxVisualCard1.Command);
+			Assert.Equal("A 12,3", main.AxVisualCard1.TxString);
+		}
+
+		[Fact]
+		public void ClosingTheMainWindowReleasesAndClosesThePort()
+		{
+			FrmRewriteCommandDemo main = Ui.OpenPort();
+			VisualCardDevice device = (VisualCardDevice)main.AxVisualCard1.GetOcx();
+			main.Close();
+
+			Assert.False(device.Claimed);
+			Assert.Equal(VisualCardDevice.ErrorClosed, device.Claim(0));
 		}
 	}
 }

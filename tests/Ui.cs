@@ -65,6 +65,26 @@ namespace Tests
 			};
 		}
 
+		/// <summary>
+		/// Presses the button with this text, as on a message box.
+		/// </summary>
+		internal static Action<Form> Press(string text)
+		{
+			return form => Controls(form).OfType<Button>().First(button => button.Text.Replace("&", "") == text).PerformClick();
+		}
+
+		/// <summary>
+		/// Types the path into the open-file dialog's file name box (a plain combo box under Mono) and opens it.
+		/// </summary>
+		internal static Action<Form> OpenFile(string path)
+		{
+			return form =>
+			{
+				Controls(form).OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+				Press("Open")(form);
+			};
+		}
+
 		internal static IEnumerable<Control> Controls(Control parent)
 		{
 			foreach (Control child in parent.Controls)
