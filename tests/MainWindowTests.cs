@@ -16,6 +16,17 @@ namespace Tests
 			MyProject.Forms.FrmRewriteCommandDemo.Dispose();
 		}
 
+		// 41h's dialog, given this print data.
+		private static Action<Form> PrintData(string text)
+		{
+			return form =>
+			{
+				FormPrintBuffer print = (FormPrintBuffer)form;
+				print.TxtPrintData.Text = text;
+				print.BtnNext.PerformClick();
+			};
+		}
+
 		[Fact]
 		public void CommandsAreLockedUntilOpenThenRomVersionShowsTheDevicesAnswer()
 		{
@@ -107,12 +118,7 @@ namespace Tests
 			main.BtnCmd4E.PerformClick();
 			Assert.Equal("0,47,0,A,0102", main.AxVisualCard1.TxString);
 
-			Ui.Answer(form =>
-			{
-				FormPrintBuffer print = (FormPrintBuffer)form;
-				print.TxtPrintData.Text = "HELLO";
-				print.BtnNext.PerformClick();
-			});
+			Ui.Answer(PrintData("HELLO"));
 			main.BtnCmd41.PerformClick();
 			Assert.Equal("HELLO", main.AxVisualCard1.TxString);
 
@@ -245,12 +251,7 @@ namespace Tests
 		public void DischargeMethodIsAskedAgainUntilItIsZeroToTwo()
 		{
 			FrmRewriteCommandDemo main = Ui.OpenPort();
-			Ui.Answer(form =>
-			{
-				FormPrintBuffer print = (FormPrintBuffer)form;
-				print.TxtPrintData.Text = "HELLO";
-				print.BtnNext.PerformClick();
-			});
+			Ui.Answer(PrintData("HELLO"));
 			main.BtnCmd41.PerformClick();
 
 			Ui.Answer(Ui.Type("3"), Ui.Type("0"));
