@@ -118,6 +118,20 @@ namespace Tests
 			main.BtnCmd4E.PerformClick();
 			Assert.Equal("0,47,0,A,0102", main.AxVisualCard1.TxString);
 
+			// Set C's keys show the digit pairs that they enter.
+			string shown = "";
+			Ui.Answer(form =>
+			{
+				Form4E barcode = (Form4E)form;
+				barcode.RadioSetC.PerformClick();
+				shown = barcode.Btn2.Text + barcode.Btn3.Text;
+				barcode.Btn2.PerformClick();
+				barcode.Btn3.PerformClick();
+				barcode.BtnNext.PerformClick();
+			});
+			main.BtnCmd4E.PerformClick();
+			Assert.Equal("0,47,0,C," + shown, main.AxVisualCard1.TxString);
+
 			Ui.Answer(PrintData("HELLO"));
 			main.BtnCmd41.PerformClick();
 			Assert.Equal("HELLO", main.AxVisualCard1.TxString);

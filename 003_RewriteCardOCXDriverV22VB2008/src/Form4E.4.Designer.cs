@@ -10,7 +10,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
         private void SetKey(ref int index)
         {
             ArrKey[1].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "SPC", index == 1, "SPC", index == 2, "00" }));
-            ArrKey[2].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "!", index == 1, "!", index == 2, "1" }));
+            ArrKey[2].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "!", index == 1, "!", index == 2, "01" }));
             ArrKey[3].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "\"", index == 1, "\"", index == 2, "02" }));
             ArrKey[4].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "#", index == 1, "#", index == 2, "03" }));
             ArrKey[5].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "$", index == 1, "$", index == 2, "04" }));
