@@ -508,7 +508,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			int choice;
 			do
 			{
-				choice = checked((int)Math.Round(Conversion.Val(Interaction.InputBox("TCP300 Series: support reading & writing all 3" +
+				choice = (int)Math.Round(Conversion.Val(Interaction.InputBox("TCP300 Series: support reading & writing all 3" +
 				Environment.NewLine + "TCP400 Series: support reading all 3 track & writing only track 3" +
 				Environment.NewLine + Environment.NewLine +
 				"Please input the Number of your choice:-" + Environment.NewLine +
@@ -518,8 +518,8 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 				"Press '4': Enable magnetic writing to track 3" + Environment.NewLine +
 				"Press '5': Enable magnetic writing to track 1 and 3" + Environment.NewLine +
 				"Press '6': Enable magnetic writing to track 2 and 3" + Environment.NewLine +
-				"Press '7': Enable magnetic writing to track 1, 2 and 3" + Environment.NewLine, "Write Track specifying parameters", "2", -1, -1))));
-			} while (choice < 0);
+				"Press '7': Enable magnetic writing to track 1, 2 and 3" + Environment.NewLine, "Write Track specifying parameters", "2", -1, -1)));
+			} while (choice < 0 || choice > 7);
 
 			if (choice == 0)
 				return;
@@ -548,7 +548,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			int choice;
 			do
 			{
-				choice = checked((int)Math.Round(Conversion.Val(Interaction.InputBox("TCP300 Series: support reading & writing all 3" +
+				choice = (int)Math.Round(Conversion.Val(Interaction.InputBox("TCP300 Series: support reading & writing all 3" +
 				Environment.NewLine + "TCP400 Series: support reading all 3 track & writing only track 3" +
 				Environment.NewLine + Environment.NewLine +
 				"Please input the Number of your choice:-" + Environment.NewLine +
@@ -558,8 +558,8 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 				"Press '4': Enable magnetic writing to track 3" + Environment.NewLine +
 				"Press '5': Enable magnetic writing to track 1 and 3" + Environment.NewLine +
 				"Press '6': Enable magnetic writing to track 2 and 3" + Environment.NewLine +
-				"Press '7': Enable magnetic writing to track 1, 2 and 3" + Environment.NewLine, "Write Track specifying parameters", "2", -1, -1))));
-			} while (choice < 0);
+				"Press '7': Enable magnetic writing to track 1, 2 and 3" + Environment.NewLine, "Write Track specifying parameters", "2", -1, -1)));
+			} while (choice < 0 || choice > 7);
 
 			if (choice == 0)
 				return;

@@ -304,7 +304,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                Bitmap BitMap = (Bitmap)Image.FromFile(OpenFileDialog1.FileName);
+                using Bitmap BitMap = (Bitmap)Image.FromFile(OpenFileDialog1.FileName);
 
                 // SIZE CHECK
                 IsSizeOK = (BitMap.Width > 480) || (BitMap.Height > 320);
