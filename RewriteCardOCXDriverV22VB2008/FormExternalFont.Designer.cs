@@ -1108,23 +1108,17 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             set
             {
                 EventHandler handler1 = LblDot_DoubleClick;
-                EventHandler handler2 = LblDot_DoubleClick;
-                EventHandler handler3 = LblDot_Click;
-                EventHandler handler4 = LblDot_Click;
+                EventHandler handler2 = LblDot_Click;
                 if (_Label25 != null)
                 {
                     _Label25.DoubleClick -= handler1;
-                    _Label25.DoubleClick -= handler2;
-                    _Label25.Click -= handler3;
-                    _Label25.Click -= handler4;
+                    _Label25.Click -= handler2;
                 }
                 _Label25 = value;
                 if (_Label25 != null)
                 {
                     _Label25.DoubleClick += handler1;
-                    _Label25.DoubleClick += handler2;
-                    _Label25.Click += handler3;
-                    _Label25.Click += handler4;
+                    _Label25.Click += handler2;
                 }
             }
         }

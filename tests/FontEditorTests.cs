@@ -42,7 +42,7 @@ namespace Tests
 			Ui.Answer(form =>
 			{
 				FormExternalFont font = (FormExternalFont)form;
-				Ui.Click(font.Label26);
+				Ui.Click(font.Label25);
 				Ui.Click(font.LblX3);
 				Ui.Click(font.LblY5);
 				font.ExFontNo.Value = 7;
@@ -54,7 +54,7 @@ namespace Tests
 			Assert.Equal(0x44, main.AxVisualCard1.Command);
 			Assert.Equal("24", fields[0]);
 			Assert.Equal("7", fields[1]);
-			HashSet<(int, int)> expected = new HashSet<(int, int)> { (2, 2) };
+			HashSet<(int, int)> expected = new HashSet<(int, int)> { (2, 1) };
 			for (int i = 1; i <= 24; i++)
 			{
 				expected.Add((i, 3));
