@@ -899,7 +899,20 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                System.EventHandler tempEventHandler = LblDot_DoubleClick;
+                System.EventHandler tempEventHandler1 = LblDot_Click;
+                if (_Label125 != null)
+                {
+                    _Label125.DoubleClick -= tempEventHandler;
+                    _Label125.Click -= tempEventHandler1;
+                }
+
                 _Label125 = value;
+                if (_Label125 != null)
+                {
+                    _Label125.DoubleClick += tempEventHandler;
+                    _Label125.Click += tempEventHandler1;
+                }
             }
         }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Reflection;
+using System.Windows.Forms;
 using Rewrite_Card___OCX_Driver_V22___VB2008;
 using Rewrite_Card___OCX_Driver_V22___VB2008.My;
 using Xunit;
@@ -62,6 +64,20 @@ namespace Tests
 			}
 			Assert.True(expected.SetEquals(SetDots(fields[2], 24)));
 			Assert.Equal("20h", main.TxtStatus.Text);
+		}
+
+		[Fact]
+		public void EveryDotTurnsBlackOnItsClick()
+		{
+			FrmRewriteCommandDemo main = Ui.OpenPort();
+			Ui.Answer(form =>
+			{
+				for (int n = 1; n <= 24 * 24; n++)
+					Ui.Click((Control)typeof(FormExternalFont).GetProperty("Label" + n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+				((FormExternalFont)form).BtnNext.PerformClick();
+			});
+			main.BtnCmd44.PerformClick();
+			Assert.Equal(24 * 24, SetDots(main.AxVisualCard1.TxString.Split(',')[2], 24).Count);
 		}
 
 		[Fact]
