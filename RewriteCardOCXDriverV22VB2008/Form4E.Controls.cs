@@ -71,12 +71,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(RadioCode_Click);
+                var handler = new EventHandler(RadioCode_Click);
                 if (_RadioCode128S != null)
-                    _RadioCode128S.Click -= EventHandler;
+                    _RadioCode128S.Click -= handler;
                 _RadioCode128S = value;
                 if (_RadioCode128S != null)
-                    _RadioCode128S.Click += EventHandler;
+                    _RadioCode128S.Click += handler;
             }
         }
 
@@ -86,12 +86,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(RadioCode_Click);
+                var handler = new EventHandler(RadioCode_Click);
                 if (_RadioCode128 != null)
-                    _RadioCode128.Click -= EventHandler;
+                    _RadioCode128.Click -= handler;
                 _RadioCode128 = value;
                 if (_RadioCode128 != null)
-                    _RadioCode128.Click += EventHandler;
+                    _RadioCode128.Click += handler;
             }
         }
 
@@ -101,12 +101,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(RadioCode_Click);
+                var handler = new EventHandler(RadioCode_Click);
                 if (_RadioCodaBarS != null)
-                    _RadioCodaBarS.Click -= EventHandler;
+                    _RadioCodaBarS.Click -= handler;
                 _RadioCodaBarS = value;
                 if (_RadioCodaBarS != null)
-                    _RadioCodaBarS.Click += EventHandler;
+                    _RadioCodaBarS.Click += handler;
             }
         }
 
@@ -116,12 +116,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(RadioCode_Click);
+                var handler = new EventHandler(RadioCode_Click);
                 if (_RadioCodaBar != null)
-                    _RadioCodaBar.Click -= EventHandler;
+                    _RadioCodaBar.Click -= handler;
                 _RadioCodaBar = value;
                 if (_RadioCodaBar != null)
-                    _RadioCodaBar.Click += EventHandler;
+                    _RadioCodaBar.Click += handler;
             }
         }
 
@@ -131,12 +131,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(RadioCode_Click);
+                var handler = new EventHandler(RadioCode_Click);
                 if (_RadioITFS != null)
-                    _RadioITFS.Click -= EventHandler;
+                    _RadioITFS.Click -= handler;
                 _RadioITFS = value;
                 if (_RadioITFS != null)
-                    _RadioITFS.Click += EventHandler;
+                    _RadioITFS.Click += handler;
             }
         }
 
@@ -146,12 +146,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(RadioCode_Click);
+                var handler = new EventHandler(RadioCode_Click);
                 if (_RadioITF != null)
-                    _RadioITF.Click -= EventHandler;
+                    _RadioITF.Click -= handler;
                 _RadioITF = value;
                 if (_RadioITF != null)
-                    _RadioITF.Click += EventHandler;
+                    _RadioITF.Click += handler;
             }
         }
 
@@ -161,12 +161,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(RadioCode_Click);
+                var handler = new EventHandler(RadioCode_Click);
                 if (_RadioCode39 != null)
-                    _RadioCode39.Click -= EventHandler;
+                    _RadioCode39.Click -= handler;
                 _RadioCode39 = value;
                 if (_RadioCode39 != null)
-                    _RadioCode39.Click += EventHandler;
+                    _RadioCode39.Click += handler;
             }
         }
 
@@ -184,12 +184,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(RadioSet_CheckedChanged_1);
+                var handler = new EventHandler(RadioSet_CheckedChanged_1);
                 if (_RadioSetC != null)
-                    _RadioSetC.Click -= EventHandler;
+                    _RadioSetC.Click -= handler;
                 _RadioSetC = value;
                 if (_RadioSetC != null)
-                    _RadioSetC.Click += EventHandler;
+                    _RadioSetC.Click += handler;
             }
         }
 
@@ -199,12 +199,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(RadioSet_CheckedChanged_1);
+                var handler = new EventHandler(RadioSet_CheckedChanged_1);
                 if (_RadioSetB != null)
-                    _RadioSetB.Click -= EventHandler;
+                    _RadioSetB.Click -= handler;
                 _RadioSetB = value;
                 if (_RadioSetB != null)
-                    _RadioSetB.Click += EventHandler;
+                    _RadioSetB.Click += handler;
             }
         }
 
@@ -270,12 +270,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(BtnNext_Click);
+                var handler = new EventHandler(BtnNext_Click);
                 if (_BtnNext != null)
-                    _BtnNext.Click -= EventHandler;
+                    _BtnNext.Click -= handler;
                 _BtnNext = value;
                 if (_BtnNext != null)
-                    _BtnNext.Click += EventHandler;
+                    _BtnNext.Click += handler;
             }
         }
 
@@ -285,12 +285,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(BtnClear_Click);
+                var handler = new EventHandler(BtnClear_Click);
                 if (_BtnClear != null)
-                    _BtnClear.Click -= EventHandler;
+                    _BtnClear.Click -= handler;
                 _BtnClear = value;
                 if (_BtnClear != null)
-                    _BtnClear.Click += EventHandler;
+                    _BtnClear.Click += handler;
             }
         }
 
@@ -300,12 +300,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn1 != null)
-                    _Btn1.Click -= EventHandler;
+                    _Btn1.Click -= handler;
                 _Btn1 = value;
                 if (_Btn1 != null)
-                    _Btn1.Click += EventHandler;
+                    _Btn1.Click += handler;
             }
         }
 
@@ -315,12 +315,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn12 != null)
-                    _Btn12.Click -= EventHandler;
+                    _Btn12.Click -= handler;
                 _Btn12 = value;
                 if (_Btn12 != null)
-                    _Btn12.Click += EventHandler;
+                    _Btn12.Click += handler;
             }
         }
 
@@ -330,12 +330,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn11 != null)
-                    _Btn11.Click -= EventHandler;
+                    _Btn11.Click -= handler;
                 _Btn11 = value;
                 if (_Btn11 != null)
-                    _Btn11.Click += EventHandler;
+                    _Btn11.Click += handler;
             }
         }
 
@@ -345,12 +345,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn10 != null)
-                    _Btn10.Click -= EventHandler;
+                    _Btn10.Click -= handler;
                 _Btn10 = value;
                 if (_Btn10 != null)
-                    _Btn10.Click += EventHandler;
+                    _Btn10.Click += handler;
             }
         }
 
@@ -360,12 +360,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn9 != null)
-                    _Btn9.Click -= EventHandler;
+                    _Btn9.Click -= handler;
                 _Btn9 = value;
                 if (_Btn9 != null)
-                    _Btn9.Click += EventHandler;
+                    _Btn9.Click += handler;
             }
         }
 
@@ -375,12 +375,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn8 != null)
-                    _Btn8.Click -= EventHandler;
+                    _Btn8.Click -= handler;
                 _Btn8 = value;
                 if (_Btn8 != null)
-                    _Btn8.Click += EventHandler;
+                    _Btn8.Click += handler;
             }
         }
 
@@ -390,12 +390,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn7 != null)
-                    _Btn7.Click -= EventHandler;
+                    _Btn7.Click -= handler;
                 _Btn7 = value;
                 if (_Btn7 != null)
-                    _Btn7.Click += EventHandler;
+                    _Btn7.Click += handler;
             }
         }
 
@@ -405,12 +405,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn6 != null)
-                    _Btn6.Click -= EventHandler;
+                    _Btn6.Click -= handler;
                 _Btn6 = value;
                 if (_Btn6 != null)
-                    _Btn6.Click += EventHandler;
+                    _Btn6.Click += handler;
             }
         }
 
@@ -420,12 +420,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn5 != null)
-                    _Btn5.Click -= EventHandler;
+                    _Btn5.Click -= handler;
                 _Btn5 = value;
                 if (_Btn5 != null)
-                    _Btn5.Click += EventHandler;
+                    _Btn5.Click += handler;
             }
         }
 
@@ -435,12 +435,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn4 != null)
-                    _Btn4.Click -= EventHandler;
+                    _Btn4.Click -= handler;
                 _Btn4 = value;
                 if (_Btn4 != null)
-                    _Btn4.Click += EventHandler;
+                    _Btn4.Click += handler;
             }
         }
 
@@ -450,12 +450,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn3 != null)
-                    _Btn3.Click -= EventHandler;
+                    _Btn3.Click -= handler;
                 _Btn3 = value;
                 if (_Btn3 != null)
-                    _Btn3.Click += EventHandler;
+                    _Btn3.Click += handler;
             }
         }
 
@@ -465,12 +465,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn2 != null)
-                    _Btn2.Click -= EventHandler;
+                    _Btn2.Click -= handler;
                 _Btn2 = value;
                 if (_Btn2 != null)
-                    _Btn2.Click += EventHandler;
+                    _Btn2.Click += handler;
             }
         }
 
@@ -480,12 +480,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn20 != null)
-                    _Btn20.Click -= EventHandler;
+                    _Btn20.Click -= handler;
                 _Btn20 = value;
                 if (_Btn20 != null)
-                    _Btn20.Click += EventHandler;
+                    _Btn20.Click += handler;
             }
         }
 
@@ -495,12 +495,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn19 != null)
-                    _Btn19.Click -= EventHandler;
+                    _Btn19.Click -= handler;
                 _Btn19 = value;
                 if (_Btn19 != null)
-                    _Btn19.Click += EventHandler;
+                    _Btn19.Click += handler;
             }
         }
 
@@ -510,12 +510,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn18 != null)
-                    _Btn18.Click -= EventHandler;
+                    _Btn18.Click -= handler;
                 _Btn18 = value;
                 if (_Btn18 != null)
-                    _Btn18.Click += EventHandler;
+                    _Btn18.Click += handler;
             }
         }
 
@@ -525,12 +525,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn17 != null)
-                    _Btn17.Click -= EventHandler;
+                    _Btn17.Click -= handler;
                 _Btn17 = value;
                 if (_Btn17 != null)
-                    _Btn17.Click += EventHandler;
+                    _Btn17.Click += handler;
             }
         }
 
@@ -540,12 +540,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn16 != null)
-                    _Btn16.Click -= EventHandler;
+                    _Btn16.Click -= handler;
                 _Btn16 = value;
                 if (_Btn16 != null)
-                    _Btn16.Click += EventHandler;
+                    _Btn16.Click += handler;
             }
         }
 
@@ -555,12 +555,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn15 != null)
-                    _Btn15.Click -= EventHandler;
+                    _Btn15.Click -= handler;
                 _Btn15 = value;
                 if (_Btn15 != null)
-                    _Btn15.Click += EventHandler;
+                    _Btn15.Click += handler;
             }
         }
 
@@ -570,12 +570,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn14 != null)
-                    _Btn14.Click -= EventHandler;
+                    _Btn14.Click -= handler;
                 _Btn14 = value;
                 if (_Btn14 != null)
-                    _Btn14.Click += EventHandler;
+                    _Btn14.Click += handler;
             }
         }
 
@@ -585,12 +585,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn13 != null)
-                    _Btn13.Click -= EventHandler;
+                    _Btn13.Click -= handler;
                 _Btn13 = value;
                 if (_Btn13 != null)
-                    _Btn13.Click += EventHandler;
+                    _Btn13.Click += handler;
             }
         }
 
@@ -600,12 +600,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn40 != null)
-                    _Btn40.Click -= EventHandler;
+                    _Btn40.Click -= handler;
                 _Btn40 = value;
                 if (_Btn40 != null)
-                    _Btn40.Click += EventHandler;
+                    _Btn40.Click += handler;
             }
         }
 
@@ -615,12 +615,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn39 != null)
-                    _Btn39.Click -= EventHandler;
+                    _Btn39.Click -= handler;
                 _Btn39 = value;
                 if (_Btn39 != null)
-                    _Btn39.Click += EventHandler;
+                    _Btn39.Click += handler;
             }
         }
 
@@ -630,12 +630,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn38 != null)
-                    _Btn38.Click -= EventHandler;
+                    _Btn38.Click -= handler;
                 _Btn38 = value;
                 if (_Btn38 != null)
-                    _Btn38.Click += EventHandler;
+                    _Btn38.Click += handler;
             }
         }
 
@@ -645,12 +645,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn37 != null)
-                    _Btn37.Click -= EventHandler;
+                    _Btn37.Click -= handler;
                 _Btn37 = value;
                 if (_Btn37 != null)
-                    _Btn37.Click += EventHandler;
+                    _Btn37.Click += handler;
             }
         }
 
@@ -660,12 +660,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn36 != null)
-                    _Btn36.Click -= EventHandler;
+                    _Btn36.Click -= handler;
                 _Btn36 = value;
                 if (_Btn36 != null)
-                    _Btn36.Click += EventHandler;
+                    _Btn36.Click += handler;
             }
         }
 
@@ -675,12 +675,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn35 != null)
-                    _Btn35.Click -= EventHandler;
+                    _Btn35.Click -= handler;
                 _Btn35 = value;
                 if (_Btn35 != null)
-                    _Btn35.Click += EventHandler;
+                    _Btn35.Click += handler;
             }
         }
 
@@ -690,12 +690,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn34 != null)
-                    _Btn34.Click -= EventHandler;
+                    _Btn34.Click -= handler;
                 _Btn34 = value;
                 if (_Btn34 != null)
-                    _Btn34.Click += EventHandler;
+                    _Btn34.Click += handler;
             }
         }
 
@@ -705,12 +705,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn33 != null)
-                    _Btn33.Click -= EventHandler;
+                    _Btn33.Click -= handler;
                 _Btn33 = value;
                 if (_Btn33 != null)
-                    _Btn33.Click += EventHandler;
+                    _Btn33.Click += handler;
             }
         }
 
@@ -720,12 +720,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn32 != null)
-                    _Btn32.Click -= EventHandler;
+                    _Btn32.Click -= handler;
                 _Btn32 = value;
                 if (_Btn32 != null)
-                    _Btn32.Click += EventHandler;
+                    _Btn32.Click += handler;
             }
         }
 
@@ -735,12 +735,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var EventHandler = new EventHandler(Btn1_Click);
+                var handler = new EventHandler(Btn1_Click);
                 if (_Btn31 != null)
-                    _Btn31.Click -= EventHandler;
+                    _Btn31.Click -= handler;
                 _Btn31 = value;
                 if (_Btn31 != null)
-                    _Btn31.Click += EventHandler;
+                    _Btn31.Click += handler;
             }
         }
     }

@@ -14,15 +14,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn101 != null)
                 {
-                    _Btn101.Click -= value1;
+                    _Btn101.Click -= handler;
                 }
                 _Btn101 = value;
                 if (_Btn101 != null)
                 {
-                    _Btn101.Click += value1;
+                    _Btn101.Click += handler;
                 }
             }
         }
@@ -34,15 +34,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn100 != null)
                 {
-                    _Btn100.Click -= value1;
+                    _Btn100.Click -= handler;
                 }
                 _Btn100 = value;
                 if (_Btn100 != null)
                 {
-                    _Btn100.Click += value1;
+                    _Btn100.Click += handler;
                 }
             }
         }
@@ -54,15 +54,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn99 != null)
                 {
-                    _Btn99.Click -= value1;
+                    _Btn99.Click -= handler;
                 }
                 _Btn99 = value;
                 if (_Btn99 != null)
                 {
-                    _Btn99.Click += value1;
+                    _Btn99.Click += handler;
                 }
             }
         }
@@ -74,15 +74,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn98 != null)
                 {
-                    _Btn98.Click -= value1;
+                    _Btn98.Click -= handler;
                 }
                 _Btn98 = value;
                 if (_Btn98 != null)
                 {
-                    _Btn98.Click += value1;
+                    _Btn98.Click += handler;
                 }
             }
         }
@@ -94,15 +94,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn97 != null)
                 {
-                    _Btn97.Click -= value1;
+                    _Btn97.Click -= handler;
                 }
                 _Btn97 = value;
                 if (_Btn97 != null)
                 {
-                    _Btn97.Click += value1;
+                    _Btn97.Click += handler;
                 }
             }
         }
@@ -114,15 +114,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn96 != null)
                 {
-                    _Btn96.Click -= value1;
+                    _Btn96.Click -= handler;
                 }
                 _Btn96 = value;
                 if (_Btn96 != null)
                 {
-                    _Btn96.Click += value1;
+                    _Btn96.Click += handler;
                 }
             }
         }
@@ -134,15 +134,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn95 != null)
                 {
-                    _Btn95.Click -= value1;
+                    _Btn95.Click -= handler;
                 }
                 _Btn95 = value;
                 if (_Btn95 != null)
                 {
-                    _Btn95.Click += value1;
+                    _Btn95.Click += handler;
                 }
             }
         }
@@ -154,15 +154,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn94 != null)
                 {
-                    _Btn94.Click -= value1;
+                    _Btn94.Click -= handler;
                 }
                 _Btn94 = value;
                 if (_Btn94 != null)
                 {
-                    _Btn94.Click += value1;
+                    _Btn94.Click += handler;
                 }
             }
         }
@@ -174,15 +174,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn93 != null)
                 {
-                    _Btn93.Click -= value1;
+                    _Btn93.Click -= handler;
                 }
                 _Btn93 = value;
                 if (_Btn93 != null)
                 {
-                    _Btn93.Click += value1;
+                    _Btn93.Click += handler;
                 }
             }
         }
@@ -194,15 +194,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn92 != null)
                 {
-                    _Btn92.Click -= value1;
+                    _Btn92.Click -= handler;
                 }
                 _Btn92 = value;
                 if (_Btn92 != null)
                 {
-                    _Btn92.Click += value1;
+                    _Btn92.Click += handler;
                 }
             }
         }
@@ -214,15 +214,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn91 != null)
                 {
-                    _Btn91.Click -= value1;
+                    _Btn91.Click -= handler;
                 }
                 _Btn91 = value;
                 if (_Btn91 != null)
                 {
-                    _Btn91.Click += value1;
+                    _Btn91.Click += handler;
                 }
             }
         }
@@ -234,15 +234,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn90 != null)
                 {
-                    _Btn90.Click -= value1;
+                    _Btn90.Click -= handler;
                 }
                 _Btn90 = value;
                 if (_Btn90 != null)
                 {
-                    _Btn90.Click += value1;
+                    _Btn90.Click += handler;
                 }
             }
         }
@@ -254,15 +254,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn89 != null)
                 {
-                    _Btn89.Click -= value1;
+                    _Btn89.Click -= handler;
                 }
                 _Btn89 = value;
                 if (_Btn89 != null)
                 {
-                    _Btn89.Click += value1;
+                    _Btn89.Click += handler;
                 }
             }
         }
@@ -274,15 +274,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn88 != null)
                 {
-                    _Btn88.Click -= value1;
+                    _Btn88.Click -= handler;
                 }
                 _Btn88 = value;
                 if (_Btn88 != null)
                 {
-                    _Btn88.Click += value1;
+                    _Btn88.Click += handler;
                 }
             }
         }
@@ -294,15 +294,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn87 != null)
                 {
-                    _Btn87.Click -= value1;
+                    _Btn87.Click -= handler;
                 }
                 _Btn87 = value;
                 if (_Btn87 != null)
                 {
-                    _Btn87.Click += value1;
+                    _Btn87.Click += handler;
                 }
             }
         }
@@ -314,15 +314,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn86 != null)
                 {
-                    _Btn86.Click -= value1;
+                    _Btn86.Click -= handler;
                 }
                 _Btn86 = value;
                 if (_Btn86 != null)
                 {
-                    _Btn86.Click += value1;
+                    _Btn86.Click += handler;
                 }
             }
         }
@@ -334,15 +334,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn85 != null)
                 {
-                    _Btn85.Click -= value1;
+                    _Btn85.Click -= handler;
                 }
                 _Btn85 = value;
                 if (_Btn85 != null)
                 {
-                    _Btn85.Click += value1;
+                    _Btn85.Click += handler;
                 }
             }
         }
@@ -354,15 +354,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn84 != null)
                 {
-                    _Btn84.Click -= value1;
+                    _Btn84.Click -= handler;
                 }
                 _Btn84 = value;
                 if (_Btn84 != null)
                 {
-                    _Btn84.Click += value1;
+                    _Btn84.Click += handler;
                 }
             }
         }
@@ -374,15 +374,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn83 != null)
                 {
-                    _Btn83.Click -= value1;
+                    _Btn83.Click -= handler;
                 }
                 _Btn83 = value;
                 if (_Btn83 != null)
                 {
-                    _Btn83.Click += value1;
+                    _Btn83.Click += handler;
                 }
             }
         }
@@ -394,15 +394,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn82 != null)
                 {
-                    _Btn82.Click -= value1;
+                    _Btn82.Click -= handler;
                 }
                 _Btn82 = value;
                 if (_Btn82 != null)
                 {
-                    _Btn82.Click += value1;
+                    _Btn82.Click += handler;
                 }
             }
         }
@@ -414,15 +414,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(Btn1_Click);
+                System.EventHandler handler = new System.EventHandler(Btn1_Click);
                 if (_Btn81 != null)
                 {
-                    _Btn81.Click -= value1;
+                    _Btn81.Click -= handler;
                 }
                 _Btn81 = value;
                 if (_Btn81 != null)
                 {
-                    _Btn81.Click += value1;
+                    _Btn81.Click += handler;
                 }
             }
         }
@@ -445,15 +445,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(RadioCode_Click);
+                System.EventHandler handler = new System.EventHandler(RadioCode_Click);
                 if (_RadioCode39S != null)
                 {
-                    _RadioCode39S.Click -= value1;
+                    _RadioCode39S.Click -= handler;
                 }
                 _RadioCode39S = value;
                 if (_RadioCode39S != null)
                 {
-                    _RadioCode39S.Click += value1;
+                    _RadioCode39S.Click += handler;
                 }
             }
         }
@@ -465,15 +465,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(RadioSet_CheckedChanged_1);
+                System.EventHandler handler = new System.EventHandler(RadioSet_CheckedChanged_1);
                 if (_RadioSetA != null)
                 {
-                    _RadioSetA.Click -= value1;
+                    _RadioSetA.Click -= handler;
                 }
                 _RadioSetA = value;
                 if (_RadioSetA != null)
                 {
-                    _RadioSetA.Click += value1;
+                    _RadioSetA.Click += handler;
                 }
             }
         }
@@ -485,15 +485,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(TxtEndCoordinate_LostFocus);
+                System.EventHandler handler = new System.EventHandler(TxtEndCoordinate_LostFocus);
                 if (_TxtEndCoordinate != null)
                 {
-                    _TxtEndCoordinate.LostFocus -= value1;
+                    _TxtEndCoordinate.LostFocus -= handler;
                 }
                 _TxtEndCoordinate = value;
                 if (_TxtEndCoordinate != null)
                 {
-                    _TxtEndCoordinate.LostFocus += value1;
+                    _TxtEndCoordinate.LostFocus += handler;
                 }
             }
         }
@@ -505,15 +505,15 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = new System.EventHandler(TxtStartCoordinate_LostFocus);
+                System.EventHandler handler = new System.EventHandler(TxtStartCoordinate_LostFocus);
                 if (_TxtStartCoordinate != null)
                 {
-                    _TxtStartCoordinate.LostFocus -= value1;
+                    _TxtStartCoordinate.LostFocus -= handler;
                 }
                 _TxtStartCoordinate = value;
                 if (_TxtStartCoordinate != null)
                 {
-                    _TxtStartCoordinate.LostFocus += value1;
+                    _TxtStartCoordinate.LostFocus += handler;
                 }
             }
         }

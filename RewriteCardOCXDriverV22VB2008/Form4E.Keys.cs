@@ -18,17 +18,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn30 != null)
                 {
-                    _Btn30.Click -= value_Click;
+                    _Btn30.Click -= handler;
                 }
 
                 _Btn30 = value;
                 if (_Btn30 != null)
                 {
-                    _Btn30.Click += value_Click;
+                    _Btn30.Click += handler;
                 }
             }
         }
@@ -45,17 +44,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn29 != null)
                 {
-                    _Btn29.Click -= value_Click;
+                    _Btn29.Click -= handler;
                 }
 
                 _Btn29 = value;
                 if (_Btn29 != null)
                 {
-                    _Btn29.Click += value_Click;
+                    _Btn29.Click += handler;
                 }
             }
         }
@@ -72,17 +70,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn28 != null)
                 {
-                    _Btn28.Click -= value_Click;
+                    _Btn28.Click -= handler;
                 }
 
                 _Btn28 = value;
                 if (_Btn28 != null)
                 {
-                    _Btn28.Click += value_Click;
+                    _Btn28.Click += handler;
                 }
             }
         }
@@ -99,17 +96,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn27 != null)
                 {
-                    _Btn27.Click -= value_Click;
+                    _Btn27.Click -= handler;
                 }
 
                 _Btn27 = value;
                 if (_Btn27 != null)
                 {
-                    _Btn27.Click += value_Click;
+                    _Btn27.Click += handler;
                 }
             }
         }
@@ -126,17 +122,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn26 != null)
                 {
-                    _Btn26.Click -= value_Click;
+                    _Btn26.Click -= handler;
                 }
 
                 _Btn26 = value;
                 if (_Btn26 != null)
                 {
-                    _Btn26.Click += value_Click;
+                    _Btn26.Click += handler;
                 }
             }
         }
@@ -153,17 +148,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn25 != null)
                 {
-                    _Btn25.Click -= value_Click;
+                    _Btn25.Click -= handler;
                 }
 
                 _Btn25 = value;
                 if (_Btn25 != null)
                 {
-                    _Btn25.Click += value_Click;
+                    _Btn25.Click += handler;
                 }
             }
         }
@@ -180,17 +174,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn24 != null)
                 {
-                    _Btn24.Click -= value_Click;
+                    _Btn24.Click -= handler;
                 }
 
                 _Btn24 = value;
                 if (_Btn24 != null)
                 {
-                    _Btn24.Click += value_Click;
+                    _Btn24.Click += handler;
                 }
             }
         }
@@ -207,17 +200,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn23 != null)
                 {
-                    _Btn23.Click -= value_Click;
+                    _Btn23.Click -= handler;
                 }
 
                 _Btn23 = value;
                 if (_Btn23 != null)
                 {
-                    _Btn23.Click += value_Click;
+                    _Btn23.Click += handler;
                 }
             }
         }
@@ -234,17 +226,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn22 != null)
                 {
-                    _Btn22.Click -= value_Click;
+                    _Btn22.Click -= handler;
                 }
 
                 _Btn22 = value;
                 if (_Btn22 != null)
                 {
-                    _Btn22.Click += value_Click;
+                    _Btn22.Click += handler;
                 }
             }
         }
@@ -261,17 +252,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn21 != null)
                 {
-                    _Btn21.Click -= value_Click;
+                    _Btn21.Click -= handler;
                 }
 
                 _Btn21 = value;
                 if (_Btn21 != null)
                 {
-                    _Btn21.Click += value_Click;
+                    _Btn21.Click += handler;
                 }
             }
         }
@@ -288,17 +278,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn50 != null)
                 {
-                    _Btn50.Click -= value_Click;
+                    _Btn50.Click -= handler;
                 }
 
                 _Btn50 = value;
                 if (_Btn50 != null)
                 {
-                    _Btn50.Click += value_Click;
+                    _Btn50.Click += handler;
                 }
             }
         }
@@ -315,17 +304,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn49 != null)
                 {
-                    _Btn49.Click -= value_Click;
+                    _Btn49.Click -= handler;
                 }
 
                 _Btn49 = value;
                 if (_Btn49 != null)
                 {
-                    _Btn49.Click += value_Click;
+                    _Btn49.Click += handler;
                 }
             }
         }
@@ -342,17 +330,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn48 != null)
                 {
-                    _Btn48.Click -= value_Click;
+                    _Btn48.Click -= handler;
                 }
 
                 _Btn48 = value;
                 if (_Btn48 != null)
                 {
-                    _Btn48.Click += value_Click;
+                    _Btn48.Click += handler;
                 }
             }
         }
@@ -369,17 +356,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn47 != null)
                 {
-                    _Btn47.Click -= value_Click;
+                    _Btn47.Click -= handler;
                 }
 
                 _Btn47 = value;
                 if (_Btn47 != null)
                 {
-                    _Btn47.Click += value_Click;
+                    _Btn47.Click += handler;
                 }
             }
         }
@@ -396,17 +382,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn46 != null)
                 {
-                    _Btn46.Click -= value_Click;
+                    _Btn46.Click -= handler;
                 }
 
                 _Btn46 = value;
                 if (_Btn46 != null)
                 {
-                    _Btn46.Click += value_Click;
+                    _Btn46.Click += handler;
                 }
             }
         }
@@ -423,17 +408,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn45 != null)
                 {
-                    _Btn45.Click -= value_Click;
+                    _Btn45.Click -= handler;
                 }
 
                 _Btn45 = value;
                 if (_Btn45 != null)
                 {
-                    _Btn45.Click += value_Click;
+                    _Btn45.Click += handler;
                 }
             }
         }
@@ -450,17 +434,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn44 != null)
                 {
-                    _Btn44.Click -= value_Click;
+                    _Btn44.Click -= handler;
                 }
 
                 _Btn44 = value;
                 if (_Btn44 != null)
                 {
-                    _Btn44.Click += value_Click;
+                    _Btn44.Click += handler;
                 }
             }
         }
@@ -477,17 +460,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn43 != null)
                 {
-                    _Btn43.Click -= value_Click;
+                    _Btn43.Click -= handler;
                 }
 
                 _Btn43 = value;
                 if (_Btn43 != null)
                 {
-                    _Btn43.Click += value_Click;
+                    _Btn43.Click += handler;
                 }
             }
         }
@@ -504,17 +486,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn42 != null)
                 {
-                    _Btn42.Click -= value_Click;
+                    _Btn42.Click -= handler;
                 }
 
                 _Btn42 = value;
                 if (_Btn42 != null)
                 {
-                    _Btn42.Click += value_Click;
+                    _Btn42.Click += handler;
                 }
             }
         }
@@ -531,17 +512,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn41 != null)
                 {
-                    _Btn41.Click -= value_Click;
+                    _Btn41.Click -= handler;
                 }
 
                 _Btn41 = value;
                 if (_Btn41 != null)
                 {
-                    _Btn41.Click += value_Click;
+                    _Btn41.Click += handler;
                 }
             }
         }
@@ -558,17 +538,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn67 != null)
                 {
-                    _Btn67.Click -= value_Click;
+                    _Btn67.Click -= handler;
                 }
 
                 _Btn67 = value;
                 if (_Btn67 != null)
                 {
-                    _Btn67.Click += value_Click;
+                    _Btn67.Click += handler;
                 }
             }
         }
@@ -585,17 +564,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn64 != null)
                 {
-                    _Btn64.Click -= value_Click;
+                    _Btn64.Click -= handler;
                 }
 
                 _Btn64 = value;
                 if (_Btn64 != null)
                 {
-                    _Btn64.Click += value_Click;
+                    _Btn64.Click += handler;
                 }
             }
         }
@@ -612,17 +590,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn63 != null)
                 {
-                    _Btn63.Click -= value_Click;
+                    _Btn63.Click -= handler;
                 }
 
                 _Btn63 = value;
                 if (_Btn63 != null)
                 {
-                    _Btn63.Click += value_Click;
+                    _Btn63.Click += handler;
                 }
             }
         }
@@ -639,17 +616,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn62 != null)
                 {
-                    _Btn62.Click -= value_Click;
+                    _Btn62.Click -= handler;
                 }
 
                 _Btn62 = value;
                 if (_Btn62 != null)
                 {
-                    _Btn62.Click += value_Click;
+                    _Btn62.Click += handler;
                 }
             }
         }
@@ -666,17 +642,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn61 != null)
                 {
-                    _Btn61.Click -= value_Click;
+                    _Btn61.Click -= handler;
                 }
 
                 _Btn61 = value;
                 if (_Btn61 != null)
                 {
-                    _Btn61.Click += value_Click;
+                    _Btn61.Click += handler;
                 }
             }
         }
@@ -693,17 +668,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn80 != null)
                 {
-                    _Btn80.Click -= value_Click;
+                    _Btn80.Click -= handler;
                 }
 
                 _Btn80 = value;
                 if (_Btn80 != null)
                 {
-                    _Btn80.Click += value_Click;
+                    _Btn80.Click += handler;
                 }
             }
         }
@@ -720,17 +694,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn79 != null)
                 {
-                    _Btn79.Click -= value_Click;
+                    _Btn79.Click -= handler;
                 }
 
                 _Btn79 = value;
                 if (_Btn79 != null)
                 {
-                    _Btn79.Click += value_Click;
+                    _Btn79.Click += handler;
                 }
             }
         }
@@ -747,17 +720,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn78 != null)
                 {
-                    _Btn78.Click -= value_Click;
+                    _Btn78.Click -= handler;
                 }
 
                 _Btn78 = value;
                 if (_Btn78 != null)
                 {
-                    _Btn78.Click += value_Click;
+                    _Btn78.Click += handler;
                 }
             }
         }
@@ -774,17 +746,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn77 != null)
                 {
-                    _Btn77.Click -= value_Click;
+                    _Btn77.Click -= handler;
                 }
 
                 _Btn77 = value;
                 if (_Btn77 != null)
                 {
-                    _Btn77.Click += value_Click;
+                    _Btn77.Click += handler;
                 }
             }
         }
@@ -801,17 +772,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn76 != null)
                 {
-                    _Btn76.Click -= value_Click;
+                    _Btn76.Click -= handler;
                 }
 
                 _Btn76 = value;
                 if (_Btn76 != null)
                 {
-                    _Btn76.Click += value_Click;
+                    _Btn76.Click += handler;
                 }
             }
         }
@@ -828,17 +798,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn75 != null)
                 {
-                    _Btn75.Click -= value_Click;
+                    _Btn75.Click -= handler;
                 }
 
                 _Btn75 = value;
                 if (_Btn75 != null)
                 {
-                    _Btn75.Click += value_Click;
+                    _Btn75.Click += handler;
                 }
             }
         }
@@ -855,17 +824,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn74 != null)
                 {
-                    _Btn74.Click -= value_Click;
+                    _Btn74.Click -= handler;
                 }
 
                 _Btn74 = value;
                 if (_Btn74 != null)
                 {
-                    _Btn74.Click += value_Click;
+                    _Btn74.Click += handler;
                 }
             }
         }
@@ -882,17 +850,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn73 != null)
                 {
-                    _Btn73.Click -= value_Click;
+                    _Btn73.Click -= handler;
                 }
 
                 _Btn73 = value;
                 if (_Btn73 != null)
                 {
-                    _Btn73.Click += value_Click;
+                    _Btn73.Click += handler;
                 }
             }
         }
@@ -909,17 +876,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn72 != null)
                 {
-                    _Btn72.Click -= value_Click;
+                    _Btn72.Click -= handler;
                 }
 
                 _Btn72 = value;
                 if (_Btn72 != null)
                 {
-                    _Btn72.Click += value_Click;
+                    _Btn72.Click += handler;
                 }
             }
         }
@@ -936,17 +902,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn71 != null)
                 {
-                    _Btn71.Click -= value_Click;
+                    _Btn71.Click -= handler;
                 }
 
                 _Btn71 = value;
                 if (_Btn71 != null)
                 {
-                    _Btn71.Click += value_Click;
+                    _Btn71.Click += handler;
                 }
             }
         }
@@ -963,17 +928,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn60 != null)
                 {
-                    _Btn60.Click -= value_Click;
+                    _Btn60.Click -= handler;
                 }
 
                 _Btn60 = value;
                 if (_Btn60 != null)
                 {
-                    _Btn60.Click += value_Click;
+                    _Btn60.Click += handler;
                 }
             }
         }
@@ -990,17 +954,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn59 != null)
                 {
-                    _Btn59.Click -= value_Click;
+                    _Btn59.Click -= handler;
                 }
 
                 _Btn59 = value;
                 if (_Btn59 != null)
                 {
-                    _Btn59.Click += value_Click;
+                    _Btn59.Click += handler;
                 }
             }
         }
@@ -1017,17 +980,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn58 != null)
                 {
-                    _Btn58.Click -= value_Click;
+                    _Btn58.Click -= handler;
                 }
 
                 _Btn58 = value;
                 if (_Btn58 != null)
                 {
-                    _Btn58.Click += value_Click;
+                    _Btn58.Click += handler;
                 }
             }
         }
@@ -1044,17 +1006,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn57 != null)
                 {
-                    _Btn57.Click -= value_Click;
+                    _Btn57.Click -= handler;
                 }
 
                 _Btn57 = value;
                 if (_Btn57 != null)
                 {
-                    _Btn57.Click += value_Click;
+                    _Btn57.Click += handler;
                 }
             }
         }
@@ -1071,17 +1032,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn56 != null)
                 {
-                    _Btn56.Click -= value_Click;
+                    _Btn56.Click -= handler;
                 }
 
                 _Btn56 = value;
                 if (_Btn56 != null)
                 {
-                    _Btn56.Click += value_Click;
+                    _Btn56.Click += handler;
                 }
             }
         }
@@ -1098,17 +1058,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn55 != null)
                 {
-                    _Btn55.Click -= value_Click;
+                    _Btn55.Click -= handler;
                 }
 
                 _Btn55 = value;
                 if (_Btn55 != null)
                 {
-                    _Btn55.Click += value_Click;
+                    _Btn55.Click += handler;
                 }
             }
         }
@@ -1125,17 +1084,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn54 != null)
                 {
-                    _Btn54.Click -= value_Click;
+                    _Btn54.Click -= handler;
                 }
 
                 _Btn54 = value;
                 if (_Btn54 != null)
                 {
-                    _Btn54.Click += value_Click;
+                    _Btn54.Click += handler;
                 }
             }
         }
@@ -1152,17 +1110,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn53 != null)
                 {
-                    _Btn53.Click -= value_Click;
+                    _Btn53.Click -= handler;
                 }
 
                 _Btn53 = value;
                 if (_Btn53 != null)
                 {
-                    _Btn53.Click += value_Click;
+                    _Btn53.Click += handler;
                 }
             }
         }
@@ -1179,17 +1136,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn52 != null)
                 {
-                    _Btn52.Click -= value_Click;
+                    _Btn52.Click -= handler;
                 }
 
                 _Btn52 = value;
                 if (_Btn52 != null)
                 {
-                    _Btn52.Click += value_Click;
+                    _Btn52.Click += handler;
                 }
             }
         }
@@ -1206,17 +1162,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn51 != null)
                 {
-                    _Btn51.Click -= value_Click;
+                    _Btn51.Click -= handler;
                 }
 
                 _Btn51 = value;
                 if (_Btn51 != null)
                 {
-                    _Btn51.Click += value_Click;
+                    _Btn51.Click += handler;
                 }
             }
         }
@@ -1233,17 +1188,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn70 != null)
                 {
-                    _Btn70.Click -= value_Click;
+                    _Btn70.Click -= handler;
                 }
 
                 _Btn70 = value;
                 if (_Btn70 != null)
                 {
-                    _Btn70.Click += value_Click;
+                    _Btn70.Click += handler;
                 }
             }
         }
@@ -1260,17 +1214,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn69 != null)
                 {
-                    _Btn69.Click -= value_Click;
+                    _Btn69.Click -= handler;
                 }
 
                 _Btn69 = value;
                 if (_Btn69 != null)
                 {
-                    _Btn69.Click += value_Click;
+                    _Btn69.Click += handler;
                 }
             }
         }
@@ -1287,17 +1240,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn68 != null)
                 {
-                    _Btn68.Click -= value_Click;
+                    _Btn68.Click -= handler;
                 }
 
                 _Btn68 = value;
                 if (_Btn68 != null)
                 {
-                    _Btn68.Click += value_Click;
+                    _Btn68.Click += handler;
                 }
             }
         }
@@ -1314,17 +1266,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn66 != null)
                 {
-                    _Btn66.Click -= value_Click;
+                    _Btn66.Click -= handler;
                 }
 
                 _Btn66 = value;
                 if (_Btn66 != null)
                 {
-                    _Btn66.Click += value_Click;
+                    _Btn66.Click += handler;
                 }
             }
         }
@@ -1341,17 +1292,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn65 != null)
                 {
-                    _Btn65.Click -= value_Click;
+                    _Btn65.Click -= handler;
                 }
 
                 _Btn65 = value;
                 if (_Btn65 != null)
                 {
-                    _Btn65.Click += value_Click;
+                    _Btn65.Click += handler;
                 }
             }
         }
@@ -1368,17 +1318,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn103 != null)
                 {
-                    _Btn103.Click -= value_Click;
+                    _Btn103.Click -= handler;
                 }
 
                 _Btn103 = value;
                 if (_Btn103 != null)
                 {
-                    _Btn103.Click += value_Click;
+                    _Btn103.Click += handler;
                 }
             }
         }
@@ -1395,17 +1344,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = default;
-                value_Click = Btn1_Click;
+                EventHandler handler = Btn1_Click;
                 if (_Btn102 != null)
                 {
-                    _Btn102.Click -= value_Click;
+                    _Btn102.Click -= handler;
                 }
 
                 _Btn102 = value;
                 if (_Btn102 != null)
                 {
-                    _Btn102.Click += value_Click;
+                    _Btn102.Click += handler;
                 }
             }
         }

@@ -18,19 +18,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label573 is not null)
                 {
-                    _Label573.DoubleClick -= EventHandler1;
-                    _Label573.Click -= EventHandler2;
+                    _Label573.DoubleClick -= doubleClickHandler;
+                    _Label573.Click -= clickHandler;
                 }
 
                 _Label573 = value;
                 if (_Label573 is not null)
                 {
-                    _Label573.DoubleClick += EventHandler1;
-                    _Label573.Click += EventHandler2;
+                    _Label573.DoubleClick += doubleClickHandler;
+                    _Label573.Click += clickHandler;
                 }
             }
         }
@@ -46,19 +46,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label572 is not null)
                 {
-                    _Label572.DoubleClick -= EventHandler1;
-                    _Label572.Click -= EventHandler2;
+                    _Label572.DoubleClick -= doubleClickHandler;
+                    _Label572.Click -= clickHandler;
                 }
 
                 _Label572 = value;
                 if (_Label572 is not null)
                 {
-                    _Label572.DoubleClick += EventHandler1;
-                    _Label572.Click += EventHandler2;
+                    _Label572.DoubleClick += doubleClickHandler;
+                    _Label572.Click += clickHandler;
                 }
             }
         }
@@ -74,19 +74,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label571 is not null)
                 {
-                    _Label571.DoubleClick -= EventHandler1;
-                    _Label571.Click -= EventHandler2;
+                    _Label571.DoubleClick -= doubleClickHandler;
+                    _Label571.Click -= clickHandler;
                 }
 
                 _Label571 = value;
                 if (_Label571 is not null)
                 {
-                    _Label571.DoubleClick += EventHandler1;
-                    _Label571.Click += EventHandler2;
+                    _Label571.DoubleClick += doubleClickHandler;
+                    _Label571.Click += clickHandler;
                 }
             }
         }
@@ -102,19 +102,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label570 is not null)
                 {
-                    _Label570.DoubleClick -= EventHandler1;
-                    _Label570.Click -= EventHandler2;
+                    _Label570.DoubleClick -= doubleClickHandler;
+                    _Label570.Click -= clickHandler;
                 }
 
                 _Label570 = value;
                 if (_Label570 is not null)
                 {
-                    _Label570.DoubleClick += EventHandler1;
-                    _Label570.Click += EventHandler2;
+                    _Label570.DoubleClick += doubleClickHandler;
+                    _Label570.Click += clickHandler;
                 }
             }
         }
@@ -130,19 +130,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label569 is not null)
                 {
-                    _Label569.DoubleClick -= EventHandler1;
-                    _Label569.Click -= EventHandler2;
+                    _Label569.DoubleClick -= doubleClickHandler;
+                    _Label569.Click -= clickHandler;
                 }
 
                 _Label569 = value;
                 if (_Label569 is not null)
                 {
-                    _Label569.DoubleClick += EventHandler1;
-                    _Label569.Click += EventHandler2;
+                    _Label569.DoubleClick += doubleClickHandler;
+                    _Label569.Click += clickHandler;
                 }
             }
         }
@@ -158,19 +158,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label568 is not null)
                 {
-                    _Label568.DoubleClick -= EventHandler1;
-                    _Label568.Click -= EventHandler2;
+                    _Label568.DoubleClick -= doubleClickHandler;
+                    _Label568.Click -= clickHandler;
                 }
 
                 _Label568 = value;
                 if (_Label568 is not null)
                 {
-                    _Label568.DoubleClick += EventHandler1;
-                    _Label568.Click += EventHandler2;
+                    _Label568.DoubleClick += doubleClickHandler;
+                    _Label568.Click += clickHandler;
                 }
             }
         }
@@ -186,19 +186,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label567 is not null)
                 {
-                    _Label567.DoubleClick -= EventHandler1;
-                    _Label567.Click -= EventHandler2;
+                    _Label567.DoubleClick -= doubleClickHandler;
+                    _Label567.Click -= clickHandler;
                 }
 
                 _Label567 = value;
                 if (_Label567 is not null)
                 {
-                    _Label567.DoubleClick += EventHandler1;
-                    _Label567.Click += EventHandler2;
+                    _Label567.DoubleClick += doubleClickHandler;
+                    _Label567.Click += clickHandler;
                 }
             }
         }
@@ -214,19 +214,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label566 is not null)
                 {
-                    _Label566.DoubleClick -= EventHandler1;
-                    _Label566.Click -= EventHandler2;
+                    _Label566.DoubleClick -= doubleClickHandler;
+                    _Label566.Click -= clickHandler;
                 }
 
                 _Label566 = value;
                 if (_Label566 is not null)
                 {
-                    _Label566.DoubleClick += EventHandler1;
-                    _Label566.Click += EventHandler2;
+                    _Label566.DoubleClick += doubleClickHandler;
+                    _Label566.Click += clickHandler;
                 }
             }
         }
@@ -242,19 +242,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label565 is not null)
                 {
-                    _Label565.DoubleClick -= EventHandler1;
-                    _Label565.Click -= EventHandler2;
+                    _Label565.DoubleClick -= doubleClickHandler;
+                    _Label565.Click -= clickHandler;
                 }
 
                 _Label565 = value;
                 if (_Label565 is not null)
                 {
-                    _Label565.DoubleClick += EventHandler1;
-                    _Label565.Click += EventHandler2;
+                    _Label565.DoubleClick += doubleClickHandler;
+                    _Label565.Click += clickHandler;
                 }
             }
         }
@@ -270,19 +270,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label564 is not null)
                 {
-                    _Label564.DoubleClick -= EventHandler1;
-                    _Label564.Click -= EventHandler2;
+                    _Label564.DoubleClick -= doubleClickHandler;
+                    _Label564.Click -= clickHandler;
                 }
 
                 _Label564 = value;
                 if (_Label564 is not null)
                 {
-                    _Label564.DoubleClick += EventHandler1;
-                    _Label564.Click += EventHandler2;
+                    _Label564.DoubleClick += doubleClickHandler;
+                    _Label564.Click += clickHandler;
                 }
             }
         }
@@ -298,19 +298,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label563 is not null)
                 {
-                    _Label563.DoubleClick -= EventHandler1;
-                    _Label563.Click -= EventHandler2;
+                    _Label563.DoubleClick -= doubleClickHandler;
+                    _Label563.Click -= clickHandler;
                 }
 
                 _Label563 = value;
                 if (_Label563 is not null)
                 {
-                    _Label563.DoubleClick += EventHandler1;
-                    _Label563.Click += EventHandler2;
+                    _Label563.DoubleClick += doubleClickHandler;
+                    _Label563.Click += clickHandler;
                 }
             }
         }
@@ -326,19 +326,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label562 is not null)
                 {
-                    _Label562.DoubleClick -= EventHandler1;
-                    _Label562.Click -= EventHandler2;
+                    _Label562.DoubleClick -= doubleClickHandler;
+                    _Label562.Click -= clickHandler;
                 }
 
                 _Label562 = value;
                 if (_Label562 is not null)
                 {
-                    _Label562.DoubleClick += EventHandler1;
-                    _Label562.Click += EventHandler2;
+                    _Label562.DoubleClick += doubleClickHandler;
+                    _Label562.Click += clickHandler;
                 }
             }
         }
@@ -354,19 +354,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label561 is not null)
                 {
-                    _Label561.DoubleClick -= EventHandler1;
-                    _Label561.Click -= EventHandler2;
+                    _Label561.DoubleClick -= doubleClickHandler;
+                    _Label561.Click -= clickHandler;
                 }
 
                 _Label561 = value;
                 if (_Label561 is not null)
                 {
-                    _Label561.DoubleClick += EventHandler1;
-                    _Label561.Click += EventHandler2;
+                    _Label561.DoubleClick += doubleClickHandler;
+                    _Label561.Click += clickHandler;
                 }
             }
         }
@@ -382,19 +382,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label560 is not null)
                 {
-                    _Label560.DoubleClick -= EventHandler1;
-                    _Label560.Click -= EventHandler2;
+                    _Label560.DoubleClick -= doubleClickHandler;
+                    _Label560.Click -= clickHandler;
                 }
 
                 _Label560 = value;
                 if (_Label560 is not null)
                 {
-                    _Label560.DoubleClick += EventHandler1;
-                    _Label560.Click += EventHandler2;
+                    _Label560.DoubleClick += doubleClickHandler;
+                    _Label560.Click += clickHandler;
                 }
             }
         }
@@ -410,19 +410,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label559 is not null)
                 {
-                    _Label559.DoubleClick -= EventHandler1;
-                    _Label559.Click -= EventHandler2;
+                    _Label559.DoubleClick -= doubleClickHandler;
+                    _Label559.Click -= clickHandler;
                 }
 
                 _Label559 = value;
                 if (_Label559 is not null)
                 {
-                    _Label559.DoubleClick += EventHandler1;
-                    _Label559.Click += EventHandler2;
+                    _Label559.DoubleClick += doubleClickHandler;
+                    _Label559.Click += clickHandler;
                 }
             }
         }
@@ -438,19 +438,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label558 is not null)
                 {
-                    _Label558.DoubleClick -= EventHandler1;
-                    _Label558.Click -= EventHandler2;
+                    _Label558.DoubleClick -= doubleClickHandler;
+                    _Label558.Click -= clickHandler;
                 }
 
                 _Label558 = value;
                 if (_Label558 is not null)
                 {
-                    _Label558.DoubleClick += EventHandler1;
-                    _Label558.Click += EventHandler2;
+                    _Label558.DoubleClick += doubleClickHandler;
+                    _Label558.Click += clickHandler;
                 }
             }
         }
@@ -466,19 +466,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label557 is not null)
                 {
-                    _Label557.DoubleClick -= EventHandler1;
-                    _Label557.Click -= EventHandler2;
+                    _Label557.DoubleClick -= doubleClickHandler;
+                    _Label557.Click -= clickHandler;
                 }
 
                 _Label557 = value;
                 if (_Label557 is not null)
                 {
-                    _Label557.DoubleClick += EventHandler1;
-                    _Label557.Click += EventHandler2;
+                    _Label557.DoubleClick += doubleClickHandler;
+                    _Label557.Click += clickHandler;
                 }
             }
         }
@@ -494,19 +494,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label556 is not null)
                 {
-                    _Label556.DoubleClick -= EventHandler1;
-                    _Label556.Click -= EventHandler2;
+                    _Label556.DoubleClick -= doubleClickHandler;
+                    _Label556.Click -= clickHandler;
                 }
 
                 _Label556 = value;
                 if (_Label556 is not null)
                 {
-                    _Label556.DoubleClick += EventHandler1;
-                    _Label556.Click += EventHandler2;
+                    _Label556.DoubleClick += doubleClickHandler;
+                    _Label556.Click += clickHandler;
                 }
             }
         }
@@ -522,19 +522,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label555 is not null)
                 {
-                    _Label555.DoubleClick -= EventHandler1;
-                    _Label555.Click -= EventHandler2;
+                    _Label555.DoubleClick -= doubleClickHandler;
+                    _Label555.Click -= clickHandler;
                 }
 
                 _Label555 = value;
                 if (_Label555 is not null)
                 {
-                    _Label555.DoubleClick += EventHandler1;
-                    _Label555.Click += EventHandler2;
+                    _Label555.DoubleClick += doubleClickHandler;
+                    _Label555.Click += clickHandler;
                 }
             }
         }
@@ -550,19 +550,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label554 is not null)
                 {
-                    _Label554.DoubleClick -= EventHandler1;
-                    _Label554.Click -= EventHandler2;
+                    _Label554.DoubleClick -= doubleClickHandler;
+                    _Label554.Click -= clickHandler;
                 }
 
                 _Label554 = value;
                 if (_Label554 is not null)
                 {
-                    _Label554.DoubleClick += EventHandler1;
-                    _Label554.Click += EventHandler2;
+                    _Label554.DoubleClick += doubleClickHandler;
+                    _Label554.Click += clickHandler;
                 }
             }
         }
@@ -578,19 +578,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblDot_DoubleClick;
-                System.EventHandler EventHandler2 = this.LblDot_Click;
+                System.EventHandler doubleClickHandler = this.LblDot_DoubleClick;
+                System.EventHandler clickHandler = this.LblDot_Click;
                 if (_Label553 is not null)
                 {
-                    _Label553.DoubleClick -= EventHandler1;
-                    _Label553.Click -= EventHandler2;
+                    _Label553.DoubleClick -= doubleClickHandler;
+                    _Label553.Click -= clickHandler;
                 }
 
                 _Label553 = value;
                 if (_Label553 is not null)
                 {
-                    _Label553.DoubleClick += EventHandler1;
-                    _Label553.Click += EventHandler2;
+                    _Label553.DoubleClick += doubleClickHandler;
+                    _Label553.Click += clickHandler;
                 }
             }
         }
@@ -621,19 +621,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY24 is not null)
                 {
-                    _LblY24.Click -= EventHandler1;
-                    _LblY24.DoubleClick -= EventHandler2;
+                    _LblY24.Click -= clickHandler;
+                    _LblY24.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY24 = value;
                 if (_LblY24 is not null)
                 {
-                    _LblY24.Click += EventHandler1;
-                    _LblY24.DoubleClick += EventHandler2;
+                    _LblY24.Click += clickHandler;
+                    _LblY24.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -649,19 +649,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY23 is not null)
                 {
-                    _LblY23.Click -= EventHandler1;
-                    _LblY23.DoubleClick -= EventHandler2;
+                    _LblY23.Click -= clickHandler;
+                    _LblY23.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY23 = value;
                 if (_LblY23 is not null)
                 {
-                    _LblY23.Click += EventHandler1;
-                    _LblY23.DoubleClick += EventHandler2;
+                    _LblY23.Click += clickHandler;
+                    _LblY23.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -677,19 +677,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY22 is not null)
                 {
-                    _LblY22.Click -= EventHandler1;
-                    _LblY22.DoubleClick -= EventHandler2;
+                    _LblY22.Click -= clickHandler;
+                    _LblY22.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY22 = value;
                 if (_LblY22 is not null)
                 {
-                    _LblY22.Click += EventHandler1;
-                    _LblY22.DoubleClick += EventHandler2;
+                    _LblY22.Click += clickHandler;
+                    _LblY22.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -705,19 +705,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY21 is not null)
                 {
-                    _LblY21.Click -= EventHandler1;
-                    _LblY21.DoubleClick -= EventHandler2;
+                    _LblY21.Click -= clickHandler;
+                    _LblY21.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY21 = value;
                 if (_LblY21 is not null)
                 {
-                    _LblY21.Click += EventHandler1;
-                    _LblY21.DoubleClick += EventHandler2;
+                    _LblY21.Click += clickHandler;
+                    _LblY21.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -733,19 +733,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY20 is not null)
                 {
-                    _LblY20.Click -= EventHandler1;
-                    _LblY20.DoubleClick -= EventHandler2;
+                    _LblY20.Click -= clickHandler;
+                    _LblY20.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY20 = value;
                 if (_LblY20 is not null)
                 {
-                    _LblY20.Click += EventHandler1;
-                    _LblY20.DoubleClick += EventHandler2;
+                    _LblY20.Click += clickHandler;
+                    _LblY20.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -761,19 +761,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY19 is not null)
                 {
-                    _LblY19.Click -= EventHandler1;
-                    _LblY19.DoubleClick -= EventHandler2;
+                    _LblY19.Click -= clickHandler;
+                    _LblY19.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY19 = value;
                 if (_LblY19 is not null)
                 {
-                    _LblY19.Click += EventHandler1;
-                    _LblY19.DoubleClick += EventHandler2;
+                    _LblY19.Click += clickHandler;
+                    _LblY19.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -789,19 +789,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY18 is not null)
                 {
-                    _LblY18.Click -= EventHandler1;
-                    _LblY18.DoubleClick -= EventHandler2;
+                    _LblY18.Click -= clickHandler;
+                    _LblY18.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY18 = value;
                 if (_LblY18 is not null)
                 {
-                    _LblY18.Click += EventHandler1;
-                    _LblY18.DoubleClick += EventHandler2;
+                    _LblY18.Click += clickHandler;
+                    _LblY18.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -817,19 +817,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY17 is not null)
                 {
-                    _LblY17.Click -= EventHandler1;
-                    _LblY17.DoubleClick -= EventHandler2;
+                    _LblY17.Click -= clickHandler;
+                    _LblY17.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY17 = value;
                 if (_LblY17 is not null)
                 {
-                    _LblY17.Click += EventHandler1;
-                    _LblY17.DoubleClick += EventHandler2;
+                    _LblY17.Click += clickHandler;
+                    _LblY17.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -845,19 +845,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY16 is not null)
                 {
-                    _LblY16.Click -= EventHandler1;
-                    _LblY16.DoubleClick -= EventHandler2;
+                    _LblY16.Click -= clickHandler;
+                    _LblY16.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY16 = value;
                 if (_LblY16 is not null)
                 {
-                    _LblY16.Click += EventHandler1;
-                    _LblY16.DoubleClick += EventHandler2;
+                    _LblY16.Click += clickHandler;
+                    _LblY16.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -873,19 +873,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY15 is not null)
                 {
-                    _LblY15.Click -= EventHandler1;
-                    _LblY15.DoubleClick -= EventHandler2;
+                    _LblY15.Click -= clickHandler;
+                    _LblY15.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY15 = value;
                 if (_LblY15 is not null)
                 {
-                    _LblY15.Click += EventHandler1;
-                    _LblY15.DoubleClick += EventHandler2;
+                    _LblY15.Click += clickHandler;
+                    _LblY15.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -901,19 +901,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY14 is not null)
                 {
-                    _LblY14.Click -= EventHandler1;
-                    _LblY14.DoubleClick -= EventHandler2;
+                    _LblY14.Click -= clickHandler;
+                    _LblY14.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY14 = value;
                 if (_LblY14 is not null)
                 {
-                    _LblY14.Click += EventHandler1;
-                    _LblY14.DoubleClick += EventHandler2;
+                    _LblY14.Click += clickHandler;
+                    _LblY14.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -929,19 +929,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY13 is not null)
                 {
-                    _LblY13.Click -= EventHandler1;
-                    _LblY13.DoubleClick -= EventHandler2;
+                    _LblY13.Click -= clickHandler;
+                    _LblY13.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY13 = value;
                 if (_LblY13 is not null)
                 {
-                    _LblY13.Click += EventHandler1;
-                    _LblY13.DoubleClick += EventHandler2;
+                    _LblY13.Click += clickHandler;
+                    _LblY13.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -957,19 +957,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY12 is not null)
                 {
-                    _LblY12.Click -= EventHandler1;
-                    _LblY12.DoubleClick -= EventHandler2;
+                    _LblY12.Click -= clickHandler;
+                    _LblY12.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY12 = value;
                 if (_LblY12 is not null)
                 {
-                    _LblY12.Click += EventHandler1;
-                    _LblY12.DoubleClick += EventHandler2;
+                    _LblY12.Click += clickHandler;
+                    _LblY12.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -985,19 +985,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY11 is not null)
                 {
-                    _LblY11.Click -= EventHandler1;
-                    _LblY11.DoubleClick -= EventHandler2;
+                    _LblY11.Click -= clickHandler;
+                    _LblY11.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY11 = value;
                 if (_LblY11 is not null)
                 {
-                    _LblY11.Click += EventHandler1;
-                    _LblY11.DoubleClick += EventHandler2;
+                    _LblY11.Click += clickHandler;
+                    _LblY11.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -1013,19 +1013,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY10 is not null)
                 {
-                    _LblY10.Click -= EventHandler1;
-                    _LblY10.DoubleClick -= EventHandler2;
+                    _LblY10.Click -= clickHandler;
+                    _LblY10.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY10 = value;
                 if (_LblY10 is not null)
                 {
-                    _LblY10.Click += EventHandler1;
-                    _LblY10.DoubleClick += EventHandler2;
+                    _LblY10.Click += clickHandler;
+                    _LblY10.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -1041,19 +1041,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY9 is not null)
                 {
-                    _LblY9.Click -= EventHandler1;
-                    _LblY9.DoubleClick -= EventHandler2;
+                    _LblY9.Click -= clickHandler;
+                    _LblY9.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY9 = value;
                 if (_LblY9 is not null)
                 {
-                    _LblY9.Click += EventHandler1;
-                    _LblY9.DoubleClick += EventHandler2;
+                    _LblY9.Click += clickHandler;
+                    _LblY9.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -1069,19 +1069,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY8 is not null)
                 {
-                    _LblY8.Click -= EventHandler1;
-                    _LblY8.DoubleClick -= EventHandler2;
+                    _LblY8.Click -= clickHandler;
+                    _LblY8.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY8 = value;
                 if (_LblY8 is not null)
                 {
-                    _LblY8.Click += EventHandler1;
-                    _LblY8.DoubleClick += EventHandler2;
+                    _LblY8.Click += clickHandler;
+                    _LblY8.DoubleClick += doubleClickHandler;
                 }
             }
         }
@@ -1097,19 +1097,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
             set
             {
-                System.EventHandler EventHandler1 = this.LblY_Click;
-                System.EventHandler EventHandler2 = this.LblY_DbClick;
+                System.EventHandler clickHandler = this.LblY_Click;
+                System.EventHandler doubleClickHandler = this.LblY_DbClick;
                 if (_LblY7 is not null)
                 {
-                    _LblY7.Click -= EventHandler1;
-                    _LblY7.DoubleClick -= EventHandler2;
+                    _LblY7.Click -= clickHandler;
+                    _LblY7.DoubleClick -= doubleClickHandler;
                 }
 
                 _LblY7 = value;
                 if (_LblY7 is not null)
                 {
-                    _LblY7.Click += EventHandler1;
-                    _LblY7.DoubleClick += EventHandler2;
+                    _LblY7.Click += clickHandler;
+                    _LblY7.DoubleClick += doubleClickHandler;
                 }
             }
         }

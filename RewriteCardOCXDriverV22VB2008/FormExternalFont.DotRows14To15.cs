@@ -18,19 +18,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label333 is not null)
                 {
-                    _Label333.DoubleClick -= NeedHandler;
-                    _Label333.Click -= ClickHandler;
+                    _Label333.DoubleClick -= doubleClickHandler;
+                    _Label333.Click -= clickHandler;
                 }
 
                 _Label333 = value;
                 if (_Label333 is not null)
                 {
-                    _Label333.DoubleClick += NeedHandler;
-                    _Label333.Click += ClickHandler;
+                    _Label333.DoubleClick += doubleClickHandler;
+                    _Label333.Click += clickHandler;
                 }
             }
         }
@@ -47,19 +47,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label332 is not null)
                 {
-                    _Label332.DoubleClick -= NeedHandler;
-                    _Label332.Click -= ClickHandler;
+                    _Label332.DoubleClick -= doubleClickHandler;
+                    _Label332.Click -= clickHandler;
                 }
 
                 _Label332 = value;
                 if (_Label332 is not null)
                 {
-                    _Label332.DoubleClick += NeedHandler;
-                    _Label332.Click += ClickHandler;
+                    _Label332.DoubleClick += doubleClickHandler;
+                    _Label332.Click += clickHandler;
                 }
             }
         }
@@ -76,19 +76,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label331 is not null)
                 {
-                    _Label331.DoubleClick -= NeedHandler;
-                    _Label331.Click -= ClickHandler;
+                    _Label331.DoubleClick -= doubleClickHandler;
+                    _Label331.Click -= clickHandler;
                 }
 
                 _Label331 = value;
                 if (_Label331 is not null)
                 {
-                    _Label331.DoubleClick += NeedHandler;
-                    _Label331.Click += ClickHandler;
+                    _Label331.DoubleClick += doubleClickHandler;
+                    _Label331.Click += clickHandler;
                 }
             }
         }
@@ -105,19 +105,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label330 is not null)
                 {
-                    _Label330.DoubleClick -= NeedHandler;
-                    _Label330.Click -= ClickHandler;
+                    _Label330.DoubleClick -= doubleClickHandler;
+                    _Label330.Click -= clickHandler;
                 }
 
                 _Label330 = value;
                 if (_Label330 is not null)
                 {
-                    _Label330.DoubleClick += NeedHandler;
-                    _Label330.Click += ClickHandler;
+                    _Label330.DoubleClick += doubleClickHandler;
+                    _Label330.Click += clickHandler;
                 }
             }
         }
@@ -134,19 +134,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label329 is not null)
                 {
-                    _Label329.DoubleClick -= NeedHandler;
-                    _Label329.Click -= ClickHandler;
+                    _Label329.DoubleClick -= doubleClickHandler;
+                    _Label329.Click -= clickHandler;
                 }
 
                 _Label329 = value;
                 if (_Label329 is not null)
                 {
-                    _Label329.DoubleClick += NeedHandler;
-                    _Label329.Click += ClickHandler;
+                    _Label329.DoubleClick += doubleClickHandler;
+                    _Label329.Click += clickHandler;
                 }
             }
         }
@@ -163,19 +163,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label328 is not null)
                 {
-                    _Label328.DoubleClick -= NeedHandler;
-                    _Label328.Click -= ClickHandler;
+                    _Label328.DoubleClick -= doubleClickHandler;
+                    _Label328.Click -= clickHandler;
                 }
 
                 _Label328 = value;
                 if (_Label328 is not null)
                 {
-                    _Label328.DoubleClick += NeedHandler;
-                    _Label328.Click += ClickHandler;
+                    _Label328.DoubleClick += doubleClickHandler;
+                    _Label328.Click += clickHandler;
                 }
             }
         }
@@ -192,19 +192,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label327 is not null)
                 {
-                    _Label327.DoubleClick -= NeedHandler;
-                    _Label327.Click -= ClickHandler;
+                    _Label327.DoubleClick -= doubleClickHandler;
+                    _Label327.Click -= clickHandler;
                 }
 
                 _Label327 = value;
                 if (_Label327 is not null)
                 {
-                    _Label327.DoubleClick += NeedHandler;
-                    _Label327.Click += ClickHandler;
+                    _Label327.DoubleClick += doubleClickHandler;
+                    _Label327.Click += clickHandler;
                 }
             }
         }
@@ -221,19 +221,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label326 is not null)
                 {
-                    _Label326.DoubleClick -= NeedHandler;
-                    _Label326.Click -= ClickHandler;
+                    _Label326.DoubleClick -= doubleClickHandler;
+                    _Label326.Click -= clickHandler;
                 }
 
                 _Label326 = value;
                 if (_Label326 is not null)
                 {
-                    _Label326.DoubleClick += NeedHandler;
-                    _Label326.Click += ClickHandler;
+                    _Label326.DoubleClick += doubleClickHandler;
+                    _Label326.Click += clickHandler;
                 }
             }
         }
@@ -250,19 +250,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label325 is not null)
                 {
-                    _Label325.DoubleClick -= NeedHandler;
-                    _Label325.Click -= ClickHandler;
+                    _Label325.DoubleClick -= doubleClickHandler;
+                    _Label325.Click -= clickHandler;
                 }
 
                 _Label325 = value;
                 if (_Label325 is not null)
                 {
-                    _Label325.DoubleClick += NeedHandler;
-                    _Label325.Click += ClickHandler;
+                    _Label325.DoubleClick += doubleClickHandler;
+                    _Label325.Click += clickHandler;
                 }
             }
         }
@@ -279,19 +279,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label324 is not null)
                 {
-                    _Label324.DoubleClick -= NeedHandler;
-                    _Label324.Click -= ClickHandler;
+                    _Label324.DoubleClick -= doubleClickHandler;
+                    _Label324.Click -= clickHandler;
                 }
 
                 _Label324 = value;
                 if (_Label324 is not null)
                 {
-                    _Label324.DoubleClick += NeedHandler;
-                    _Label324.Click += ClickHandler;
+                    _Label324.DoubleClick += doubleClickHandler;
+                    _Label324.Click += clickHandler;
                 }
             }
         }
@@ -308,19 +308,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label323 is not null)
                 {
-                    _Label323.DoubleClick -= NeedHandler;
-                    _Label323.Click -= ClickHandler;
+                    _Label323.DoubleClick -= doubleClickHandler;
+                    _Label323.Click -= clickHandler;
                 }
 
                 _Label323 = value;
                 if (_Label323 is not null)
                 {
-                    _Label323.DoubleClick += NeedHandler;
-                    _Label323.Click += ClickHandler;
+                    _Label323.DoubleClick += doubleClickHandler;
+                    _Label323.Click += clickHandler;
                 }
             }
         }
@@ -337,19 +337,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label322 is not null)
                 {
-                    _Label322.DoubleClick -= NeedHandler;
-                    _Label322.Click -= ClickHandler;
+                    _Label322.DoubleClick -= doubleClickHandler;
+                    _Label322.Click -= clickHandler;
                 }
 
                 _Label322 = value;
                 if (_Label322 is not null)
                 {
-                    _Label322.DoubleClick += NeedHandler;
-                    _Label322.Click += ClickHandler;
+                    _Label322.DoubleClick += doubleClickHandler;
+                    _Label322.Click += clickHandler;
                 }
             }
         }
@@ -366,19 +366,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label321 is not null)
                 {
-                    _Label321.DoubleClick -= NeedHandler;
-                    _Label321.Click -= ClickHandler;
+                    _Label321.DoubleClick -= doubleClickHandler;
+                    _Label321.Click -= clickHandler;
                 }
 
                 _Label321 = value;
                 if (_Label321 is not null)
                 {
-                    _Label321.DoubleClick += NeedHandler;
-                    _Label321.Click += ClickHandler;
+                    _Label321.DoubleClick += doubleClickHandler;
+                    _Label321.Click += clickHandler;
                 }
             }
         }
@@ -395,19 +395,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label320 is not null)
                 {
-                    _Label320.DoubleClick -= NeedHandler;
-                    _Label320.Click -= ClickHandler;
+                    _Label320.DoubleClick -= doubleClickHandler;
+                    _Label320.Click -= clickHandler;
                 }
 
                 _Label320 = value;
                 if (_Label320 is not null)
                 {
-                    _Label320.DoubleClick += NeedHandler;
-                    _Label320.Click += ClickHandler;
+                    _Label320.DoubleClick += doubleClickHandler;
+                    _Label320.Click += clickHandler;
                 }
             }
         }
@@ -424,19 +424,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label319 is not null)
                 {
-                    _Label319.DoubleClick -= NeedHandler;
-                    _Label319.Click -= ClickHandler;
+                    _Label319.DoubleClick -= doubleClickHandler;
+                    _Label319.Click -= clickHandler;
                 }
 
                 _Label319 = value;
                 if (_Label319 is not null)
                 {
-                    _Label319.DoubleClick += NeedHandler;
-                    _Label319.Click += ClickHandler;
+                    _Label319.DoubleClick += doubleClickHandler;
+                    _Label319.Click += clickHandler;
                 }
             }
         }
@@ -453,19 +453,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label318 is not null)
                 {
-                    _Label318.DoubleClick -= NeedHandler;
-                    _Label318.Click -= ClickHandler;
+                    _Label318.DoubleClick -= doubleClickHandler;
+                    _Label318.Click -= clickHandler;
                 }
 
                 _Label318 = value;
                 if (_Label318 is not null)
                 {
-                    _Label318.DoubleClick += NeedHandler;
-                    _Label318.Click += ClickHandler;
+                    _Label318.DoubleClick += doubleClickHandler;
+                    _Label318.Click += clickHandler;
                 }
             }
         }
@@ -482,19 +482,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label317 is not null)
                 {
-                    _Label317.DoubleClick -= NeedHandler;
-                    _Label317.Click -= ClickHandler;
+                    _Label317.DoubleClick -= doubleClickHandler;
+                    _Label317.Click -= clickHandler;
                 }
 
                 _Label317 = value;
                 if (_Label317 is not null)
                 {
-                    _Label317.DoubleClick += NeedHandler;
-                    _Label317.Click += ClickHandler;
+                    _Label317.DoubleClick += doubleClickHandler;
+                    _Label317.Click += clickHandler;
                 }
             }
         }
@@ -511,19 +511,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label316 is not null)
                 {
-                    _Label316.DoubleClick -= NeedHandler;
-                    _Label316.Click -= ClickHandler;
+                    _Label316.DoubleClick -= doubleClickHandler;
+                    _Label316.Click -= clickHandler;
                 }
 
                 _Label316 = value;
                 if (_Label316 is not null)
                 {
-                    _Label316.DoubleClick += NeedHandler;
-                    _Label316.Click += ClickHandler;
+                    _Label316.DoubleClick += doubleClickHandler;
+                    _Label316.Click += clickHandler;
                 }
             }
         }
@@ -540,19 +540,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label315 is not null)
                 {
-                    _Label315.DoubleClick -= NeedHandler;
-                    _Label315.Click -= ClickHandler;
+                    _Label315.DoubleClick -= doubleClickHandler;
+                    _Label315.Click -= clickHandler;
                 }
 
                 _Label315 = value;
                 if (_Label315 is not null)
                 {
-                    _Label315.DoubleClick += NeedHandler;
-                    _Label315.Click += ClickHandler;
+                    _Label315.DoubleClick += doubleClickHandler;
+                    _Label315.Click += clickHandler;
                 }
             }
         }
@@ -569,19 +569,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label314 is not null)
                 {
-                    _Label314.DoubleClick -= NeedHandler;
-                    _Label314.Click -= ClickHandler;
+                    _Label314.DoubleClick -= doubleClickHandler;
+                    _Label314.Click -= clickHandler;
                 }
 
                 _Label314 = value;
                 if (_Label314 is not null)
                 {
-                    _Label314.DoubleClick += NeedHandler;
-                    _Label314.Click += ClickHandler;
+                    _Label314.DoubleClick += doubleClickHandler;
+                    _Label314.Click += clickHandler;
                 }
             }
         }
@@ -598,19 +598,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label313 is not null)
                 {
-                    _Label313.DoubleClick -= NeedHandler;
-                    _Label313.Click -= ClickHandler;
+                    _Label313.DoubleClick -= doubleClickHandler;
+                    _Label313.Click -= clickHandler;
                 }
 
                 _Label313 = value;
                 if (_Label313 is not null)
                 {
-                    _Label313.DoubleClick += NeedHandler;
-                    _Label313.Click += ClickHandler;
+                    _Label313.DoubleClick += doubleClickHandler;
+                    _Label313.Click += clickHandler;
                 }
             }
         }
@@ -627,19 +627,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label360 is not null)
                 {
-                    _Label360.DoubleClick -= NeedHandler;
-                    _Label360.Click -= ClickHandler;
+                    _Label360.DoubleClick -= doubleClickHandler;
+                    _Label360.Click -= clickHandler;
                 }
 
                 _Label360 = value;
                 if (_Label360 is not null)
                 {
-                    _Label360.DoubleClick += NeedHandler;
-                    _Label360.Click += ClickHandler;
+                    _Label360.DoubleClick += doubleClickHandler;
+                    _Label360.Click += clickHandler;
                 }
             }
         }
@@ -656,19 +656,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label359 is not null)
                 {
-                    _Label359.DoubleClick -= NeedHandler;
-                    _Label359.Click -= ClickHandler;
+                    _Label359.DoubleClick -= doubleClickHandler;
+                    _Label359.Click -= clickHandler;
                 }
 
                 _Label359 = value;
                 if (_Label359 is not null)
                 {
-                    _Label359.DoubleClick += NeedHandler;
-                    _Label359.Click += ClickHandler;
+                    _Label359.DoubleClick += doubleClickHandler;
+                    _Label359.Click += clickHandler;
                 }
             }
         }
@@ -685,19 +685,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label358 is not null)
                 {
-                    _Label358.DoubleClick -= NeedHandler;
-                    _Label358.Click -= ClickHandler;
+                    _Label358.DoubleClick -= doubleClickHandler;
+                    _Label358.Click -= clickHandler;
                 }
 
                 _Label358 = value;
                 if (_Label358 is not null)
                 {
-                    _Label358.DoubleClick += NeedHandler;
-                    _Label358.Click += ClickHandler;
+                    _Label358.DoubleClick += doubleClickHandler;
+                    _Label358.Click += clickHandler;
                 }
             }
         }
@@ -714,19 +714,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label357 is not null)
                 {
-                    _Label357.DoubleClick -= NeedHandler;
-                    _Label357.Click -= ClickHandler;
+                    _Label357.DoubleClick -= doubleClickHandler;
+                    _Label357.Click -= clickHandler;
                 }
 
                 _Label357 = value;
                 if (_Label357 is not null)
                 {
-                    _Label357.DoubleClick += NeedHandler;
-                    _Label357.Click += ClickHandler;
+                    _Label357.DoubleClick += doubleClickHandler;
+                    _Label357.Click += clickHandler;
                 }
             }
         }
@@ -743,19 +743,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label356 is not null)
                 {
-                    _Label356.DoubleClick -= NeedHandler;
-                    _Label356.Click -= ClickHandler;
+                    _Label356.DoubleClick -= doubleClickHandler;
+                    _Label356.Click -= clickHandler;
                 }
 
                 _Label356 = value;
                 if (_Label356 is not null)
                 {
-                    _Label356.DoubleClick += NeedHandler;
-                    _Label356.Click += ClickHandler;
+                    _Label356.DoubleClick += doubleClickHandler;
+                    _Label356.Click += clickHandler;
                 }
             }
         }
@@ -772,19 +772,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label355 is not null)
                 {
-                    _Label355.DoubleClick -= NeedHandler;
-                    _Label355.Click -= ClickHandler;
+                    _Label355.DoubleClick -= doubleClickHandler;
+                    _Label355.Click -= clickHandler;
                 }
 
                 _Label355 = value;
                 if (_Label355 is not null)
                 {
-                    _Label355.DoubleClick += NeedHandler;
-                    _Label355.Click += ClickHandler;
+                    _Label355.DoubleClick += doubleClickHandler;
+                    _Label355.Click += clickHandler;
                 }
             }
         }
@@ -801,19 +801,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label354 is not null)
                 {
-                    _Label354.DoubleClick -= NeedHandler;
-                    _Label354.Click -= ClickHandler;
+                    _Label354.DoubleClick -= doubleClickHandler;
+                    _Label354.Click -= clickHandler;
                 }
 
                 _Label354 = value;
                 if (_Label354 is not null)
                 {
-                    _Label354.DoubleClick += NeedHandler;
-                    _Label354.Click += ClickHandler;
+                    _Label354.DoubleClick += doubleClickHandler;
+                    _Label354.Click += clickHandler;
                 }
             }
         }
@@ -830,19 +830,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label353 is not null)
                 {
-                    _Label353.DoubleClick -= NeedHandler;
-                    _Label353.Click -= ClickHandler;
+                    _Label353.DoubleClick -= doubleClickHandler;
+                    _Label353.Click -= clickHandler;
                 }
 
                 _Label353 = value;
                 if (_Label353 is not null)
                 {
-                    _Label353.DoubleClick += NeedHandler;
-                    _Label353.Click += ClickHandler;
+                    _Label353.DoubleClick += doubleClickHandler;
+                    _Label353.Click += clickHandler;
                 }
             }
         }
@@ -859,19 +859,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label352 is not null)
                 {
-                    _Label352.DoubleClick -= NeedHandler;
-                    _Label352.Click -= ClickHandler;
+                    _Label352.DoubleClick -= doubleClickHandler;
+                    _Label352.Click -= clickHandler;
                 }
 
                 _Label352 = value;
                 if (_Label352 is not null)
                 {
-                    _Label352.DoubleClick += NeedHandler;
-                    _Label352.Click += ClickHandler;
+                    _Label352.DoubleClick += doubleClickHandler;
+                    _Label352.Click += clickHandler;
                 }
             }
         }
@@ -888,19 +888,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label351 is not null)
                 {
-                    _Label351.DoubleClick -= NeedHandler;
-                    _Label351.Click -= ClickHandler;
+                    _Label351.DoubleClick -= doubleClickHandler;
+                    _Label351.Click -= clickHandler;
                 }
 
                 _Label351 = value;
                 if (_Label351 is not null)
                 {
-                    _Label351.DoubleClick += NeedHandler;
-                    _Label351.Click += ClickHandler;
+                    _Label351.DoubleClick += doubleClickHandler;
+                    _Label351.Click += clickHandler;
                 }
             }
         }
@@ -917,19 +917,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label350 is not null)
                 {
-                    _Label350.DoubleClick -= NeedHandler;
-                    _Label350.Click -= ClickHandler;
+                    _Label350.DoubleClick -= doubleClickHandler;
+                    _Label350.Click -= clickHandler;
                 }
 
                 _Label350 = value;
                 if (_Label350 is not null)
                 {
-                    _Label350.DoubleClick += NeedHandler;
-                    _Label350.Click += ClickHandler;
+                    _Label350.DoubleClick += doubleClickHandler;
+                    _Label350.Click += clickHandler;
                 }
             }
         }
@@ -946,19 +946,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label349 is not null)
                 {
-                    _Label349.DoubleClick -= NeedHandler;
-                    _Label349.Click -= ClickHandler;
+                    _Label349.DoubleClick -= doubleClickHandler;
+                    _Label349.Click -= clickHandler;
                 }
 
                 _Label349 = value;
                 if (_Label349 is not null)
                 {
-                    _Label349.DoubleClick += NeedHandler;
-                    _Label349.Click += ClickHandler;
+                    _Label349.DoubleClick += doubleClickHandler;
+                    _Label349.Click += clickHandler;
                 }
             }
         }
@@ -975,19 +975,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label348 is not null)
                 {
-                    _Label348.DoubleClick -= NeedHandler;
-                    _Label348.Click -= ClickHandler;
+                    _Label348.DoubleClick -= doubleClickHandler;
+                    _Label348.Click -= clickHandler;
                 }
 
                 _Label348 = value;
                 if (_Label348 is not null)
                 {
-                    _Label348.DoubleClick += NeedHandler;
-                    _Label348.Click += ClickHandler;
+                    _Label348.DoubleClick += doubleClickHandler;
+                    _Label348.Click += clickHandler;
                 }
             }
         }
@@ -1004,19 +1004,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label347 is not null)
                 {
-                    _Label347.DoubleClick -= NeedHandler;
-                    _Label347.Click -= ClickHandler;
+                    _Label347.DoubleClick -= doubleClickHandler;
+                    _Label347.Click -= clickHandler;
                 }
 
                 _Label347 = value;
                 if (_Label347 is not null)
                 {
-                    _Label347.DoubleClick += NeedHandler;
-                    _Label347.Click += ClickHandler;
+                    _Label347.DoubleClick += doubleClickHandler;
+                    _Label347.Click += clickHandler;
                 }
             }
         }
@@ -1033,19 +1033,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label346 is not null)
                 {
-                    _Label346.DoubleClick -= NeedHandler;
-                    _Label346.Click -= ClickHandler;
+                    _Label346.DoubleClick -= doubleClickHandler;
+                    _Label346.Click -= clickHandler;
                 }
 
                 _Label346 = value;
                 if (_Label346 is not null)
                 {
-                    _Label346.DoubleClick += NeedHandler;
-                    _Label346.Click += ClickHandler;
+                    _Label346.DoubleClick += doubleClickHandler;
+                    _Label346.Click += clickHandler;
                 }
             }
         }
@@ -1062,19 +1062,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label345 is not null)
                 {
-                    _Label345.DoubleClick -= NeedHandler;
-                    _Label345.Click -= ClickHandler;
+                    _Label345.DoubleClick -= doubleClickHandler;
+                    _Label345.Click -= clickHandler;
                 }
 
                 _Label345 = value;
                 if (_Label345 is not null)
                 {
-                    _Label345.DoubleClick += NeedHandler;
-                    _Label345.Click += ClickHandler;
+                    _Label345.DoubleClick += doubleClickHandler;
+                    _Label345.Click += clickHandler;
                 }
             }
         }
@@ -1091,19 +1091,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label344 is not null)
                 {
-                    _Label344.DoubleClick -= NeedHandler;
-                    _Label344.Click -= ClickHandler;
+                    _Label344.DoubleClick -= doubleClickHandler;
+                    _Label344.Click -= clickHandler;
                 }
 
                 _Label344 = value;
                 if (_Label344 is not null)
                 {
-                    _Label344.DoubleClick += NeedHandler;
-                    _Label344.Click += ClickHandler;
+                    _Label344.DoubleClick += doubleClickHandler;
+                    _Label344.Click += clickHandler;
                 }
             }
         }
@@ -1120,19 +1120,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label343 is not null)
                 {
-                    _Label343.DoubleClick -= NeedHandler;
-                    _Label343.Click -= ClickHandler;
+                    _Label343.DoubleClick -= doubleClickHandler;
+                    _Label343.Click -= clickHandler;
                 }
 
                 _Label343 = value;
                 if (_Label343 is not null)
                 {
-                    _Label343.DoubleClick += NeedHandler;
-                    _Label343.Click += ClickHandler;
+                    _Label343.DoubleClick += doubleClickHandler;
+                    _Label343.Click += clickHandler;
                 }
             }
         }
@@ -1149,19 +1149,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [DebuggerNonUserCode()]
             set
             {
-                var NeedHandler = new System.EventHandler(LblDot_DoubleClick);
-                var ClickHandler = new System.EventHandler(LblDot_Click);
+                var doubleClickHandler = new System.EventHandler(LblDot_DoubleClick);
+                var clickHandler = new System.EventHandler(LblDot_Click);
                 if (_Label342 is not null)
                 {
-                    _Label342.DoubleClick -= NeedHandler;
-                    _Label342.Click -= ClickHandler;
+                    _Label342.DoubleClick -= doubleClickHandler;
+                    _Label342.Click -= clickHandler;
                 }
 
                 _Label342 = value;
                 if (_Label342 is not null)
                 {
-                    _Label342.DoubleClick += NeedHandler;
-                    _Label342.Click += ClickHandler;
+                    _Label342.DoubleClick += doubleClickHandler;
+                    _Label342.Click += clickHandler;
                 }
             }
         }

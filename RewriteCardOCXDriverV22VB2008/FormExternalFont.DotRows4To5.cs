@@ -8,18 +8,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label93; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label93 != null))
 				{
-					_Label93.DoubleClick -= value1;
-					_Label93.Click -= value2;
+					_Label93.DoubleClick -= doubleClickHandler;
+					_Label93.Click -= clickHandler;
 				}
 				_Label93 = value;
 				if ((_Label93 != null))
 				{
-					_Label93.DoubleClick += value1;
-					_Label93.Click += value2;
+					_Label93.DoubleClick += doubleClickHandler;
+					_Label93.Click += clickHandler;
 				}
 			}
 		}
@@ -29,18 +29,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label92; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label92 != null))
 				{
-					_Label92.DoubleClick -= value1;
-					_Label92.Click -= value2;
+					_Label92.DoubleClick -= doubleClickHandler;
+					_Label92.Click -= clickHandler;
 				}
 				_Label92 = value;
 				if ((_Label92 != null))
 				{
-					_Label92.DoubleClick += value1;
-					_Label92.Click += value2;
+					_Label92.DoubleClick += doubleClickHandler;
+					_Label92.Click += clickHandler;
 				}
 			}
 		}
@@ -50,18 +50,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label91; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label91 != null))
 				{
-					_Label91.DoubleClick -= value1;
-					_Label91.Click -= value2;
+					_Label91.DoubleClick -= doubleClickHandler;
+					_Label91.Click -= clickHandler;
 				}
 				_Label91 = value;
 				if ((_Label91 != null))
 				{
-					_Label91.DoubleClick += value1;
-					_Label91.Click += value2;
+					_Label91.DoubleClick += doubleClickHandler;
+					_Label91.Click += clickHandler;
 				}
 			}
 		}
@@ -71,18 +71,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label90; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label90 != null))
 				{
-					_Label90.DoubleClick -= value1;
-					_Label90.Click -= value2;
+					_Label90.DoubleClick -= doubleClickHandler;
+					_Label90.Click -= clickHandler;
 				}
 				_Label90 = value;
 				if ((_Label90 != null))
 				{
-					_Label90.DoubleClick += value1;
-					_Label90.Click += value2;
+					_Label90.DoubleClick += doubleClickHandler;
+					_Label90.Click += clickHandler;
 				}
 			}
 		}
@@ -92,18 +92,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label89; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label89 != null))
 				{
-					_Label89.DoubleClick -= value1;
-					_Label89.Click -= value2;
+					_Label89.DoubleClick -= doubleClickHandler;
+					_Label89.Click -= clickHandler;
 				}
 				_Label89 = value;
 				if ((_Label89 != null))
 				{
-					_Label89.DoubleClick += value1;
-					_Label89.Click += value2;
+					_Label89.DoubleClick += doubleClickHandler;
+					_Label89.Click += clickHandler;
 				}
 			}
 		}
@@ -113,18 +113,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label88; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label88 != null))
 				{
-					_Label88.DoubleClick -= value1;
-					_Label88.Click -= value2;
+					_Label88.DoubleClick -= doubleClickHandler;
+					_Label88.Click -= clickHandler;
 				}
 				_Label88 = value;
 				if ((_Label88 != null))
 				{
-					_Label88.DoubleClick += value1;
-					_Label88.Click += value2;
+					_Label88.DoubleClick += doubleClickHandler;
+					_Label88.Click += clickHandler;
 				}
 			}
 		}
@@ -134,18 +134,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label87; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label87 != null))
 				{
-					_Label87.DoubleClick -= value1;
-					_Label87.Click -= value2;
+					_Label87.DoubleClick -= doubleClickHandler;
+					_Label87.Click -= clickHandler;
 				}
 				_Label87 = value;
 				if ((_Label87 != null))
 				{
-					_Label87.DoubleClick += value1;
-					_Label87.Click += value2;
+					_Label87.DoubleClick += doubleClickHandler;
+					_Label87.Click += clickHandler;
 				}
 			}
 		}
@@ -155,18 +155,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label86; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label86 != null))
 				{
-					_Label86.DoubleClick -= value1;
-					_Label86.Click -= value2;
+					_Label86.DoubleClick -= doubleClickHandler;
+					_Label86.Click -= clickHandler;
 				}
 				_Label86 = value;
 				if ((_Label86 != null))
 				{
-					_Label86.DoubleClick += value1;
-					_Label86.Click += value2;
+					_Label86.DoubleClick += doubleClickHandler;
+					_Label86.Click += clickHandler;
 				}
 			}
 		}
@@ -176,18 +176,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label85; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label85 != null))
 				{
-					_Label85.DoubleClick -= value1;
-					_Label85.Click -= value2;
+					_Label85.DoubleClick -= doubleClickHandler;
+					_Label85.Click -= clickHandler;
 				}
 				_Label85 = value;
 				if ((_Label85 != null))
 				{
-					_Label85.DoubleClick += value1;
-					_Label85.Click += value2;
+					_Label85.DoubleClick += doubleClickHandler;
+					_Label85.Click += clickHandler;
 				}
 			}
 		}
@@ -197,18 +197,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label84; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label84 != null))
 				{
-					_Label84.DoubleClick -= value1;
-					_Label84.Click -= value2;
+					_Label84.DoubleClick -= doubleClickHandler;
+					_Label84.Click -= clickHandler;
 				}
 				_Label84 = value;
 				if ((_Label84 != null))
 				{
-					_Label84.DoubleClick += value1;
-					_Label84.Click += value2;
+					_Label84.DoubleClick += doubleClickHandler;
+					_Label84.Click += clickHandler;
 				}
 			}
 		}
@@ -218,18 +218,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label83; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label83 != null))
 				{
-					_Label83.DoubleClick -= value1;
-					_Label83.Click -= value2;
+					_Label83.DoubleClick -= doubleClickHandler;
+					_Label83.Click -= clickHandler;
 				}
 				_Label83 = value;
 				if ((_Label83 != null))
 				{
-					_Label83.DoubleClick += value1;
-					_Label83.Click += value2;
+					_Label83.DoubleClick += doubleClickHandler;
+					_Label83.Click += clickHandler;
 				}
 			}
 		}
@@ -239,18 +239,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label82; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label82 != null))
 				{
-					_Label82.DoubleClick -= value1;
-					_Label82.Click -= value2;
+					_Label82.DoubleClick -= doubleClickHandler;
+					_Label82.Click -= clickHandler;
 				}
 				_Label82 = value;
 				if ((_Label82 != null))
 				{
-					_Label82.DoubleClick += value1;
-					_Label82.Click += value2;
+					_Label82.DoubleClick += doubleClickHandler;
+					_Label82.Click += clickHandler;
 				}
 			}
 		}
@@ -260,18 +260,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label81; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label81 != null))
 				{
-					_Label81.DoubleClick -= value1;
-					_Label81.Click -= value2;
+					_Label81.DoubleClick -= doubleClickHandler;
+					_Label81.Click -= clickHandler;
 				}
 				_Label81 = value;
 				if ((_Label81 != null))
 				{
-					_Label81.DoubleClick += value1;
-					_Label81.Click += value2;
+					_Label81.DoubleClick += doubleClickHandler;
+					_Label81.Click += clickHandler;
 				}
 			}
 		}
@@ -281,18 +281,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label80; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label80 != null))
 				{
-					_Label80.DoubleClick -= value1;
-					_Label80.Click -= value2;
+					_Label80.DoubleClick -= doubleClickHandler;
+					_Label80.Click -= clickHandler;
 				}
 				_Label80 = value;
 				if ((_Label80 != null))
 				{
-					_Label80.DoubleClick += value1;
-					_Label80.Click += value2;
+					_Label80.DoubleClick += doubleClickHandler;
+					_Label80.Click += clickHandler;
 				}
 			}
 		}
@@ -302,18 +302,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label79; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label79 != null))
 				{
-					_Label79.DoubleClick -= value1;
-					_Label79.Click -= value2;
+					_Label79.DoubleClick -= doubleClickHandler;
+					_Label79.Click -= clickHandler;
 				}
 				_Label79 = value;
 				if ((_Label79 != null))
 				{
-					_Label79.DoubleClick += value1;
-					_Label79.Click += value2;
+					_Label79.DoubleClick += doubleClickHandler;
+					_Label79.Click += clickHandler;
 				}
 			}
 		}
@@ -323,18 +323,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label78; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label78 != null))
 				{
-					_Label78.DoubleClick -= value1;
-					_Label78.Click -= value2;
+					_Label78.DoubleClick -= doubleClickHandler;
+					_Label78.Click -= clickHandler;
 				}
 				_Label78 = value;
 				if ((_Label78 != null))
 				{
-					_Label78.DoubleClick += value1;
-					_Label78.Click += value2;
+					_Label78.DoubleClick += doubleClickHandler;
+					_Label78.Click += clickHandler;
 				}
 			}
 		}
@@ -344,18 +344,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label77; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label77 != null))
 				{
-					_Label77.DoubleClick -= value1;
-					_Label77.Click -= value2;
+					_Label77.DoubleClick -= doubleClickHandler;
+					_Label77.Click -= clickHandler;
 				}
 				_Label77 = value;
 				if ((_Label77 != null))
 				{
-					_Label77.DoubleClick += value1;
-					_Label77.Click += value2;
+					_Label77.DoubleClick += doubleClickHandler;
+					_Label77.Click += clickHandler;
 				}
 			}
 		}
@@ -365,18 +365,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label76; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label76 != null))
 				{
-					_Label76.DoubleClick -= value1;
-					_Label76.Click -= value2;
+					_Label76.DoubleClick -= doubleClickHandler;
+					_Label76.Click -= clickHandler;
 				}
 				_Label76 = value;
 				if ((_Label76 != null))
 				{
-					_Label76.DoubleClick += value1;
-					_Label76.Click += value2;
+					_Label76.DoubleClick += doubleClickHandler;
+					_Label76.Click += clickHandler;
 				}
 			}
 		}
@@ -386,18 +386,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label75; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label75 != null))
 				{
-					_Label75.DoubleClick -= value1;
-					_Label75.Click -= value2;
+					_Label75.DoubleClick -= doubleClickHandler;
+					_Label75.Click -= clickHandler;
 				}
 				_Label75 = value;
 				if ((_Label75 != null))
 				{
-					_Label75.DoubleClick += value1;
-					_Label75.Click += value2;
+					_Label75.DoubleClick += doubleClickHandler;
+					_Label75.Click += clickHandler;
 				}
 			}
 		}
@@ -407,18 +407,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label74; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label74 != null))
 				{
-					_Label74.DoubleClick -= value1;
-					_Label74.Click -= value2;
+					_Label74.DoubleClick -= doubleClickHandler;
+					_Label74.Click -= clickHandler;
 				}
 				_Label74 = value;
 				if ((_Label74 != null))
 				{
-					_Label74.DoubleClick += value1;
-					_Label74.Click += value2;
+					_Label74.DoubleClick += doubleClickHandler;
+					_Label74.Click += clickHandler;
 				}
 			}
 		}
@@ -428,18 +428,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label73; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label73 != null))
 				{
-					_Label73.DoubleClick -= value1;
-					_Label73.Click -= value2;
+					_Label73.DoubleClick -= doubleClickHandler;
+					_Label73.Click -= clickHandler;
 				}
 				_Label73 = value;
 				if ((_Label73 != null))
 				{
-					_Label73.DoubleClick += value1;
-					_Label73.Click += value2;
+					_Label73.DoubleClick += doubleClickHandler;
+					_Label73.Click += clickHandler;
 				}
 			}
 		}
@@ -449,18 +449,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label120; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label120 != null))
 				{
-					_Label120.DoubleClick -= value1;
-					_Label120.Click -= value2;
+					_Label120.DoubleClick -= doubleClickHandler;
+					_Label120.Click -= clickHandler;
 				}
 				_Label120 = value;
 				if ((_Label120 != null))
 				{
-					_Label120.DoubleClick += value1;
-					_Label120.Click += value2;
+					_Label120.DoubleClick += doubleClickHandler;
+					_Label120.Click += clickHandler;
 				}
 			}
 		}
@@ -470,18 +470,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label119; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label119 != null))
 				{
-					_Label119.DoubleClick -= value1;
-					_Label119.Click -= value2;
+					_Label119.DoubleClick -= doubleClickHandler;
+					_Label119.Click -= clickHandler;
 				}
 				_Label119 = value;
 				if ((_Label119 != null))
 				{
-					_Label119.DoubleClick += value1;
-					_Label119.Click += value2;
+					_Label119.DoubleClick += doubleClickHandler;
+					_Label119.Click += clickHandler;
 				}
 			}
 		}
@@ -491,18 +491,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label118; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label118 != null))
 				{
-					_Label118.DoubleClick -= value1;
-					_Label118.Click -= value2;
+					_Label118.DoubleClick -= doubleClickHandler;
+					_Label118.Click -= clickHandler;
 				}
 				_Label118 = value;
 				if ((_Label118 != null))
 				{
-					_Label118.DoubleClick += value1;
-					_Label118.Click += value2;
+					_Label118.DoubleClick += doubleClickHandler;
+					_Label118.Click += clickHandler;
 				}
 			}
 		}
@@ -512,18 +512,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label117; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label117 != null))
 				{
-					_Label117.DoubleClick -= value1;
-					_Label117.Click -= value2;
+					_Label117.DoubleClick -= doubleClickHandler;
+					_Label117.Click -= clickHandler;
 				}
 				_Label117 = value;
 				if ((_Label117 != null))
 				{
-					_Label117.DoubleClick += value1;
-					_Label117.Click += value2;
+					_Label117.DoubleClick += doubleClickHandler;
+					_Label117.Click += clickHandler;
 				}
 			}
 		}
@@ -533,18 +533,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label116; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label116 != null))
 				{
-					_Label116.DoubleClick -= value1;
-					_Label116.Click -= value2;
+					_Label116.DoubleClick -= doubleClickHandler;
+					_Label116.Click -= clickHandler;
 				}
 				_Label116 = value;
 				if ((_Label116 != null))
 				{
-					_Label116.DoubleClick += value1;
-					_Label116.Click += value2;
+					_Label116.DoubleClick += doubleClickHandler;
+					_Label116.Click += clickHandler;
 				}
 			}
 		}
@@ -554,18 +554,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label115; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label115 != null))
 				{
-					_Label115.DoubleClick -= value1;
-					_Label115.Click -= value2;
+					_Label115.DoubleClick -= doubleClickHandler;
+					_Label115.Click -= clickHandler;
 				}
 				_Label115 = value;
 				if ((_Label115 != null))
 				{
-					_Label115.DoubleClick += value1;
-					_Label115.Click += value2;
+					_Label115.DoubleClick += doubleClickHandler;
+					_Label115.Click += clickHandler;
 				}
 			}
 		}
@@ -575,18 +575,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label114; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label114 != null))
 				{
-					_Label114.DoubleClick -= value1;
-					_Label114.Click -= value2;
+					_Label114.DoubleClick -= doubleClickHandler;
+					_Label114.Click -= clickHandler;
 				}
 				_Label114 = value;
 				if ((_Label114 != null))
 				{
-					_Label114.DoubleClick += value1;
-					_Label114.Click += value2;
+					_Label114.DoubleClick += doubleClickHandler;
+					_Label114.Click += clickHandler;
 				}
 			}
 		}
@@ -596,18 +596,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label113; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label113 != null))
 				{
-					_Label113.DoubleClick -= value1;
-					_Label113.Click -= value2;
+					_Label113.DoubleClick -= doubleClickHandler;
+					_Label113.Click -= clickHandler;
 				}
 				_Label113 = value;
 				if ((_Label113 != null))
 				{
-					_Label113.DoubleClick += value1;
-					_Label113.Click += value2;
+					_Label113.DoubleClick += doubleClickHandler;
+					_Label113.Click += clickHandler;
 				}
 			}
 		}
@@ -617,18 +617,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label112; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label112 != null))
 				{
-					_Label112.DoubleClick -= value1;
-					_Label112.Click -= value2;
+					_Label112.DoubleClick -= doubleClickHandler;
+					_Label112.Click -= clickHandler;
 				}
 				_Label112 = value;
 				if ((_Label112 != null))
 				{
-					_Label112.DoubleClick += value1;
-					_Label112.Click += value2;
+					_Label112.DoubleClick += doubleClickHandler;
+					_Label112.Click += clickHandler;
 				}
 			}
 		}
@@ -638,18 +638,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label111; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label111 != null))
 				{
-					_Label111.DoubleClick -= value1;
-					_Label111.Click -= value2;
+					_Label111.DoubleClick -= doubleClickHandler;
+					_Label111.Click -= clickHandler;
 				}
 				_Label111 = value;
 				if ((_Label111 != null))
 				{
-					_Label111.DoubleClick += value1;
-					_Label111.Click += value2;
+					_Label111.DoubleClick += doubleClickHandler;
+					_Label111.Click += clickHandler;
 				}
 			}
 		}
@@ -659,18 +659,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label110; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label110 != null))
 				{
-					_Label110.DoubleClick -= value1;
-					_Label110.Click -= value2;
+					_Label110.DoubleClick -= doubleClickHandler;
+					_Label110.Click -= clickHandler;
 				}
 				_Label110 = value;
 				if ((_Label110 != null))
 				{
-					_Label110.DoubleClick += value1;
-					_Label110.Click += value2;
+					_Label110.DoubleClick += doubleClickHandler;
+					_Label110.Click += clickHandler;
 				}
 			}
 		}
@@ -680,18 +680,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label109; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label109 != null))
 				{
-					_Label109.DoubleClick -= value1;
-					_Label109.Click -= value2;
+					_Label109.DoubleClick -= doubleClickHandler;
+					_Label109.Click -= clickHandler;
 				}
 				_Label109 = value;
 				if ((_Label109 != null))
 				{
-					_Label109.DoubleClick += value1;
-					_Label109.Click += value2;
+					_Label109.DoubleClick += doubleClickHandler;
+					_Label109.Click += clickHandler;
 				}
 			}
 		}
@@ -701,18 +701,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label108; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label108 != null))
 				{
-					_Label108.DoubleClick -= value1;
-					_Label108.Click -= value2;
+					_Label108.DoubleClick -= doubleClickHandler;
+					_Label108.Click -= clickHandler;
 				}
 				_Label108 = value;
 				if ((_Label108 != null))
 				{
-					_Label108.DoubleClick += value1;
-					_Label108.Click += value2;
+					_Label108.DoubleClick += doubleClickHandler;
+					_Label108.Click += clickHandler;
 				}
 			}
 		}
@@ -722,18 +722,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label107; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label107 != null))
 				{
-					_Label107.DoubleClick -= value1;
-					_Label107.Click -= value2;
+					_Label107.DoubleClick -= doubleClickHandler;
+					_Label107.Click -= clickHandler;
 				}
 				_Label107 = value;
 				if ((_Label107 != null))
 				{
-					_Label107.DoubleClick += value1;
-					_Label107.Click += value2;
+					_Label107.DoubleClick += doubleClickHandler;
+					_Label107.Click += clickHandler;
 				}
 			}
 		}
@@ -743,18 +743,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label106; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label106 != null))
 				{
-					_Label106.DoubleClick -= value1;
-					_Label106.Click -= value2;
+					_Label106.DoubleClick -= doubleClickHandler;
+					_Label106.Click -= clickHandler;
 				}
 				_Label106 = value;
 				if ((_Label106 != null))
 				{
-					_Label106.DoubleClick += value1;
-					_Label106.Click += value2;
+					_Label106.DoubleClick += doubleClickHandler;
+					_Label106.Click += clickHandler;
 				}
 			}
 		}
@@ -764,18 +764,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label105; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label105 != null))
 				{
-					_Label105.DoubleClick -= value1;
-					_Label105.Click -= value2;
+					_Label105.DoubleClick -= doubleClickHandler;
+					_Label105.Click -= clickHandler;
 				}
 				_Label105 = value;
 				if ((_Label105 != null))
 				{
-					_Label105.DoubleClick += value1;
-					_Label105.Click += value2;
+					_Label105.DoubleClick += doubleClickHandler;
+					_Label105.Click += clickHandler;
 				}
 			}
 		}
@@ -785,18 +785,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label104; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label104 != null))
 				{
-					_Label104.DoubleClick -= value1;
-					_Label104.Click -= value2;
+					_Label104.DoubleClick -= doubleClickHandler;
+					_Label104.Click -= clickHandler;
 				}
 				_Label104 = value;
 				if ((_Label104 != null))
 				{
-					_Label104.DoubleClick += value1;
-					_Label104.Click += value2;
+					_Label104.DoubleClick += doubleClickHandler;
+					_Label104.Click += clickHandler;
 				}
 			}
 		}
@@ -806,18 +806,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label103; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label103 != null))
 				{
-					_Label103.DoubleClick -= value1;
-					_Label103.Click -= value2;
+					_Label103.DoubleClick -= doubleClickHandler;
+					_Label103.Click -= clickHandler;
 				}
 				_Label103 = value;
 				if ((_Label103 != null))
 				{
-					_Label103.DoubleClick += value1;
-					_Label103.Click += value2;
+					_Label103.DoubleClick += doubleClickHandler;
+					_Label103.Click += clickHandler;
 				}
 			}
 		}
@@ -827,18 +827,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			get { return _Label102; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
-			set { var value1 = new global::System.EventHandler(LblDot_DoubleClick);
-				var value2 = new global::System.EventHandler(LblDot_Click);
+			set { var doubleClickHandler = new global::System.EventHandler(LblDot_DoubleClick);
+				var clickHandler = new global::System.EventHandler(LblDot_Click);
 				if ((_Label102 != null))
 				{
-					_Label102.DoubleClick -= value1;
-					_Label102.Click -= value2;
+					_Label102.DoubleClick -= doubleClickHandler;
+					_Label102.Click -= clickHandler;
 				}
 				_Label102 = value;
 				if ((_Label102 != null))
 				{
-					_Label102.DoubleClick += value1;
-					_Label102.Click += value2;
+					_Label102.DoubleClick += doubleClickHandler;
+					_Label102.Click += clickHandler;
 				}
 			}
 		}

@@ -34,16 +34,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd53_Click);
+				EventHandler handler = new EventHandler(BtnCmd53_Click);
 				if (_BtnCmd53 != null)
 				{
-					_BtnCmd53.Click -= value2;
+					_BtnCmd53.Click -= handler;
 				}
 
 				_BtnCmd53 = value;
 				if (_BtnCmd53 != null)
 				{
-					_BtnCmd53.Click += value2;
+					_BtnCmd53.Click += handler;
 				}
 			}
 		}
@@ -59,16 +59,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd51_Click);
+				EventHandler handler = new EventHandler(BtnCmd51_Click);
 				if (_BtnCmd51 != null)
 				{
-					_BtnCmd51.Click -= value2;
+					_BtnCmd51.Click -= handler;
 				}
 
 				_BtnCmd51 = value;
 				if (_BtnCmd51 != null)
 				{
-					_BtnCmd51.Click += value2;
+					_BtnCmd51.Click += handler;
 				}
 			}
 		}
@@ -84,16 +84,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd50_Click);
+				EventHandler handler = new EventHandler(BtnCmd50_Click);
 				if (_BtnCmd50 != null)
 				{
-					_BtnCmd50.Click -= value2;
+					_BtnCmd50.Click -= handler;
 				}
 
 				_BtnCmd50 = value;
 				if (_BtnCmd50 != null)
 				{
-					_BtnCmd50.Click += value2;
+					_BtnCmd50.Click += handler;
 				}
 			}
 		}
@@ -124,16 +124,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd52_Click);
+				EventHandler handler = new EventHandler(BtnCmd52_Click);
 				if (_BtnCmd52 != null)
 				{
-					_BtnCmd52.Click -= value2;
+					_BtnCmd52.Click -= handler;
 				}
 
 				_BtnCmd52 = value;
 				if (_BtnCmd52 != null)
 				{
-					_BtnCmd52.Click += value2;
+					_BtnCmd52.Click += handler;
 				}
 			}
 		}
@@ -149,16 +149,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd5B_Click);
+				EventHandler handler = new EventHandler(BtnCmd5B_Click);
 				if (_BtnCmd5B != null)
 				{
-					_BtnCmd5B.Click -= value2;
+					_BtnCmd5B.Click -= handler;
 				}
 
 				_BtnCmd5B = value;
 				if (_BtnCmd5B != null)
 				{
-					_BtnCmd5B.Click += value2;
+					_BtnCmd5B.Click += handler;
 				}
 			}
 		}
@@ -174,16 +174,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd5A_Click);
+				EventHandler handler = new EventHandler(BtnCmd5A_Click);
 				if (_BtnCmd5A != null)
 				{
-					_BtnCmd5A.Click -= value2;
+					_BtnCmd5A.Click -= handler;
 				}
 
 				_BtnCmd5A = value;
 				if (_BtnCmd5A != null)
 				{
-					_BtnCmd5A.Click += value2;
+					_BtnCmd5A.Click += handler;
 				}
 			}
 		}
@@ -214,16 +214,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd91_Click);
+				EventHandler handler = new EventHandler(BtnCmd91_Click);
 				if (_BtnCmd91 != null)
 				{
-					_BtnCmd91.Click -= value2;
+					_BtnCmd91.Click -= handler;
 				}
 
 				_BtnCmd91 = value;
 				if (_BtnCmd91 != null)
 				{
-					_BtnCmd91.Click += value2;
+					_BtnCmd91.Click += handler;
 				}
 			}
 		}
@@ -239,16 +239,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd96_Click);
+				EventHandler handler = new EventHandler(BtnCmd96_Click);
 				if (_BtnCmd96 != null)
 				{
-					_BtnCmd96.Click -= value2;
+					_BtnCmd96.Click -= handler;
 				}
 
 				_BtnCmd96 = value;
 				if (_BtnCmd96 != null)
 				{
-					_BtnCmd96.Click += value2;
+					_BtnCmd96.Click += handler;
 				}
 			}
 		}
@@ -264,16 +264,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd95_Click);
+				EventHandler handler = new EventHandler(BtnCmd95_Click);
 				if (_BtnCmd95 != null)
 				{
-					_BtnCmd95.Click -= value2;
+					_BtnCmd95.Click -= handler;
 				}
 
 				_BtnCmd95 = value;
 				if (_BtnCmd95 != null)
 				{
-					_BtnCmd95.Click += value2;
+					_BtnCmd95.Click += handler;
 				}
 			}
 		}
@@ -289,16 +289,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd59_Click);
+				EventHandler handler = new EventHandler(BtnCmd59_Click);
 				if (_BtnCmd59 != null)
 				{
-					_BtnCmd59.Click -= value2;
+					_BtnCmd59.Click -= handler;
 				}
 
 				_BtnCmd59 = value;
 				if (_BtnCmd59 != null)
 				{
-					_BtnCmd59.Click += value2;
+					_BtnCmd59.Click += handler;
 				}
 			}
 		}
@@ -314,16 +314,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd58_Click);
+				EventHandler handler = new EventHandler(BtnCmd58_Click);
 				if (_BtnCmd58 != null)
 				{
-					_BtnCmd58.Click -= value2;
+					_BtnCmd58.Click -= handler;
 				}
 
 				_BtnCmd58 = value;
 				if (_BtnCmd58 != null)
 				{
-					_BtnCmd58.Click += value2;
+					_BtnCmd58.Click += handler;
 				}
 			}
 		}
@@ -504,16 +504,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(WaitTimer_Tick);
+				EventHandler handler = new EventHandler(WaitTimer_Tick);
 				if (_WaitTimer != null)
 				{
-					_WaitTimer.Tick -= value2;
+					_WaitTimer.Tick -= handler;
 				}
 
 				_WaitTimer = value;
 				if (_WaitTimer != null)
 				{
-					_WaitTimer.Tick += value2;
+					_WaitTimer.Tick += handler;
 				}
 			}
 		}
@@ -634,16 +634,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(SetComPort);
+				EventHandler handler = new EventHandler(SetComPort);
 				if (_BtnPort != null)
 				{
-					_BtnPort.Click -= value2;
+					_BtnPort.Click -= handler;
 				}
 
 				_BtnPort = value;
 				if (_BtnPort != null)
 				{
-					_BtnPort.Click += value2;
+					_BtnPort.Click += handler;
 				}
 			}
 		}
@@ -689,16 +689,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnExit_Click);
+				EventHandler handler = new EventHandler(BtnExit_Click);
 				if (_BtnExit != null)
 				{
-					_BtnExit.Click -= value2;
+					_BtnExit.Click -= handler;
 				}
 
 				_BtnExit = value;
 				if (_BtnExit != null)
 				{
-					_BtnExit.Click += value2;
+					_BtnExit.Click += handler;
 				}
 			}
 		}
@@ -729,16 +729,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd55_Click);
+				EventHandler handler = new EventHandler(BtnCmd55_Click);
 				if (_BtnCmd55 != null)
 				{
-					_BtnCmd55.Click -= value2;
+					_BtnCmd55.Click -= handler;
 				}
 
 				_BtnCmd55 = value;
 				if (_BtnCmd55 != null)
 				{
-					_BtnCmd55.Click += value2;
+					_BtnCmd55.Click += handler;
 				}
 			}
 		}
@@ -754,16 +754,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd54_Click);
+				EventHandler handler = new EventHandler(BtnCmd54_Click);
 				if (_BtnCmd54 != null)
 				{
-					_BtnCmd54.Click -= value2;
+					_BtnCmd54.Click -= handler;
 				}
 
 				_BtnCmd54 = value;
 				if (_BtnCmd54 != null)
 				{
-					_BtnCmd54.Click += value2;
+					_BtnCmd54.Click += handler;
 				}
 			}
 		}
@@ -779,16 +779,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd5F_Click);
+				EventHandler handler = new EventHandler(BtnCmd5F_Click);
 				if (_BtnCmd5F != null)
 				{
-					_BtnCmd5F.Click -= value2;
+					_BtnCmd5F.Click -= handler;
 				}
 
 				_BtnCmd5F = value;
 				if (_BtnCmd5F != null)
 				{
-					_BtnCmd5F.Click += value2;
+					_BtnCmd5F.Click += handler;
 				}
 			}
 		}
@@ -804,16 +804,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnBMPFile_Click);
+				EventHandler handler = new EventHandler(BtnBMPFile_Click);
 				if (_BtnBMPFile != null)
 				{
-					_BtnBMPFile.Click -= value2;
+					_BtnBMPFile.Click -= handler;
 				}
 
 				_BtnBMPFile = value;
 				if (_BtnBMPFile != null)
 				{
-					_BtnBMPFile.Click += value2;
+					_BtnBMPFile.Click += handler;
 				}
 			}
 		}
@@ -874,16 +874,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd3D_Click);
+				EventHandler handler = new EventHandler(BtnCmd3D_Click);
 				if (_BtnCmd3D != null)
 				{
-					_BtnCmd3D.Click -= value2;
+					_BtnCmd3D.Click -= handler;
 				}
 
 				_BtnCmd3D = value;
 				if (_BtnCmd3D != null)
 				{
-					_BtnCmd3D.Click += value2;
+					_BtnCmd3D.Click += handler;
 				}
 			}
 		}
@@ -899,16 +899,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd3C_Click);
+				EventHandler handler = new EventHandler(BtnCmd3C_Click);
 				if (_BtnCmd3C != null)
 				{
-					_BtnCmd3C.Click -= value2;
+					_BtnCmd3C.Click -= handler;
 				}
 
 				_BtnCmd3C = value;
 				if (_BtnCmd3C != null)
 				{
-					_BtnCmd3C.Click += value2;
+					_BtnCmd3C.Click += handler;
 				}
 			}
 		}
@@ -924,16 +924,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd3B_Click);
+				EventHandler handler = new EventHandler(BtnCmd3B_Click);
 				if (_BtnCmd3B != null)
 				{
-					_BtnCmd3B.Click -= value2;
+					_BtnCmd3B.Click -= handler;
 				}
 
 				_BtnCmd3B = value;
 				if (_BtnCmd3B != null)
 				{
-					_BtnCmd3B.Click += value2;
+					_BtnCmd3B.Click += handler;
 				}
 			}
 		}
@@ -949,16 +949,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd3A_Click);
+				EventHandler handler = new EventHandler(BtnCmd3A_Click);
 				if (_BtnCmd3A != null)
 				{
-					_BtnCmd3A.Click -= value2;
+					_BtnCmd3A.Click -= handler;
 				}
 
 				_BtnCmd3A = value;
 				if (_BtnCmd3A != null)
 				{
-					_BtnCmd3A.Click += value2;
+					_BtnCmd3A.Click += handler;
 				}
 			}
 		}
@@ -974,16 +974,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd39_Click);
+				EventHandler handler = new EventHandler(BtnCmd39_Click);
 				if (_BtnCmd39 != null)
 				{
-					_BtnCmd39.Click -= value2;
+					_BtnCmd39.Click -= handler;
 				}
 
 				_BtnCmd39 = value;
 				if (_BtnCmd39 != null)
 				{
-					_BtnCmd39.Click += value2;
+					_BtnCmd39.Click += handler;
 				}
 			}
 		}
@@ -999,16 +999,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd38_Click);
+				EventHandler handler = new EventHandler(BtnCmd38_Click);
 				if (_BtnCmd38 != null)
 				{
-					_BtnCmd38.Click -= value2;
+					_BtnCmd38.Click -= handler;
 				}
 
 				_BtnCmd38 = value;
 				if (_BtnCmd38 != null)
 				{
-					_BtnCmd38.Click += value2;
+					_BtnCmd38.Click += handler;
 				}
 			}
 		}
@@ -1024,16 +1024,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd37_Click);
+				EventHandler handler = new EventHandler(BtnCmd37_Click);
 				if (_BtnCmd37 != null)
 				{
-					_BtnCmd37.Click -= value2;
+					_BtnCmd37.Click -= handler;
 				}
 
 				_BtnCmd37 = value;
 				if (_BtnCmd37 != null)
 				{
-					_BtnCmd37.Click += value2;
+					_BtnCmd37.Click += handler;
 				}
 			}
 		}
@@ -1049,16 +1049,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd36_Click);
+				EventHandler handler = new EventHandler(BtnCmd36_Click);
 				if (_BtnCmd36 != null)
 				{
-					_BtnCmd36.Click -= value2;
+					_BtnCmd36.Click -= handler;
 				}
 
 				_BtnCmd36 = value;
 				if (_BtnCmd36 != null)
 				{
-					_BtnCmd36.Click += value2;
+					_BtnCmd36.Click += handler;
 				}
 			}
 		}
@@ -1074,16 +1074,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd35_Click);
+				EventHandler handler = new EventHandler(BtnCmd35_Click);
 				if (_BtnCmd35 != null)
 				{
-					_BtnCmd35.Click -= value2;
+					_BtnCmd35.Click -= handler;
 				}
 
 				_BtnCmd35 = value;
 				if (_BtnCmd35 != null)
 				{
-					_BtnCmd35.Click += value2;
+					_BtnCmd35.Click += handler;
 				}
 			}
 		}
@@ -1099,16 +1099,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd2B_Click);
+				EventHandler handler = new EventHandler(BtnCmd2B_Click);
 				if (_BtnCmd2B != null)
 				{
-					_BtnCmd2B.Click -= value2;
+					_BtnCmd2B.Click -= handler;
 				}
 
 				_BtnCmd2B = value;
 				if (_BtnCmd2B != null)
 				{
-					_BtnCmd2B.Click += value2;
+					_BtnCmd2B.Click += handler;
 				}
 			}
 		}
@@ -1124,16 +1124,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd2A_Click);
+				EventHandler handler = new EventHandler(BtnCmd2A_Click);
 				if (_BtnCmd2A != null)
 				{
-					_BtnCmd2A.Click -= value2;
+					_BtnCmd2A.Click -= handler;
 				}
 
 				_BtnCmd2A = value;
 				if (_BtnCmd2A != null)
 				{
-					_BtnCmd2A.Click += value2;
+					_BtnCmd2A.Click += handler;
 				}
 			}
 		}
@@ -1149,16 +1149,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd29_Click);
+				EventHandler handler = new EventHandler(BtnCmd29_Click);
 				if (_BtnCmd29 != null)
 				{
-					_BtnCmd29.Click -= value2;
+					_BtnCmd29.Click -= handler;
 				}
 
 				_BtnCmd29 = value;
 				if (_BtnCmd29 != null)
 				{
-					_BtnCmd29.Click += value2;
+					_BtnCmd29.Click += handler;
 				}
 			}
 		}
@@ -1174,16 +1174,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd27_Click);
+				EventHandler handler = new EventHandler(BtnCmd27_Click);
 				if (_BtnCmd27 != null)
 				{
-					_BtnCmd27.Click -= value2;
+					_BtnCmd27.Click -= handler;
 				}
 
 				_BtnCmd27 = value;
 				if (_BtnCmd27 != null)
 				{
-					_BtnCmd27.Click += value2;
+					_BtnCmd27.Click += handler;
 				}
 			}
 		}
@@ -1199,16 +1199,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(BtnCmd26_Click);
+				EventHandler handler = new EventHandler(BtnCmd26_Click);
 				if (_BtnCmd26 != null)
 				{
-					_BtnCmd26.Click -= value2;
+					_BtnCmd26.Click -= handler;
 				}
 
 				_BtnCmd26 = value;
 				if (_BtnCmd26 != null)
 				{
-					_BtnCmd26.Click += value2;
+					_BtnCmd26.Click += handler;
 				}
 			}
 		}
