@@ -273,8 +273,7 @@ namespace AxCytaTra
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Open", AxHost.ActiveXInvokeKind.MethodInvoke);
 			// The control's return code comes back unchanged, and this wrapper never checks it.
 			// The same holds for every method below.
-			int retVal = this.ocx.Open(nPort, nBaudRate, nByteSize, nParity);
-			return retVal;
+			return this.ocx.Open(nPort, nBaudRate, nByteSize, nParity);
 		}
 
 		/// <summary>
@@ -283,8 +282,7 @@ namespace AxCytaTra
 		public virtual int Close()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Close", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int retVal = this.ocx.Close();
-			return retVal;
+			return this.ocx.Close();
 		}
 
 		/// <summary>
@@ -295,8 +293,7 @@ namespace AxCytaTra
 		public virtual int Claim(int nTimeout)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Claim", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int retVal = this.ocx.Claim(nTimeout);
-			return retVal;
+			return this.ocx.Claim(nTimeout);
 		}
 
 		/// <summary>
@@ -305,8 +302,7 @@ namespace AxCytaTra
 		public virtual int Release()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Release", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int retVal = this.ocx.Release();
-			return retVal;
+			return this.ocx.Release();
 		}
 
 		/// <summary>
@@ -322,8 +318,7 @@ namespace AxCytaTra
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Communication", AxHost.ActiveXInvokeKind.MethodInvoke);
 			// The arguments go straight to the control. The timeout and DSR flag are not checked
 			// or adjusted here.
-			int retVal = this.ocx.Communication(nCommand, lpszTxString, nTimeout, bDsrCheck);
-			return retVal;
+			return this.ocx.Communication(nCommand, lpszTxString, nTimeout, bDsrCheck);
 		}
 
 		/// <summary>
@@ -332,8 +327,7 @@ namespace AxCytaTra
 		public virtual int ClearCommunication()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearCommunication", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int retVal = this.ocx.ClearCommunication();
-			return retVal;
+			return this.ocx.ClearCommunication();
 		}
 
 		protected override void CreateSink()

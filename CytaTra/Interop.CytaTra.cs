@@ -52,7 +52,7 @@ namespace CytaTra
             // nothing.
             Guid IID_ = new Guid(new byte[] { 0xa5, 0xf2, 0xf7, 0xf2, 130, 0xe5, 0xd1, 0x11, 0x89, 0xac, 0, 0xc0, 0x4f, 0xca, 0xf6, 0xe3 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_, out ppCP);
-            this.m_ConnectionPoint = (ppCP as System.Runtime.InteropServices.ComTypes.IConnectionPoint);
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -72,11 +72,11 @@ namespace CytaTra
                         this.Init();
                     }
                     _DVisualCardEvents_SinkHelper helper = new _DVisualCardEvents_SinkHelper();
-                    int num1 = 0;
+                    int cookie = 0;
                     // Each handler gets its own sink and its own Advise cookie; the cookie is the
                     // only way Unadvise can later detach that one sink.
-                    this.m_ConnectionPoint.Advise(helper, out num1);
-                    helper.m_dwCookie = num1;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_CommunicationEventDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -92,21 +92,21 @@ namespace CytaTra
                 {
                     if (this.m_aEventSinkHelpers != null)
                     {
-                        int num1 = this.m_aEventSinkHelpers.Count;
+                        int count = this.m_aEventSinkHelpers.Count;
                         // Stops at the first sink whose delegate equals the handler, so a handler
                         // added twice needs two removes; the loop returns right after RemoveAt, so
                         // the shifted indexes are never read.
-                        for (int num2 = 0; num2 < num1; num2++)
+                        for (int index = 0; index < count; index++)
                         {
-                            _DVisualCardEvents_SinkHelper helper = (_DVisualCardEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _DVisualCardEvents_SinkHelper helper = (_DVisualCardEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_CommunicationEventDelegate != null) && helper.m_CommunicationEventDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                // num1 is the count before this removal, so 1 means the list is
+                                // count is the count before this removal, so 1 means the list is
                                 // now empty: the connection point is released and set to null, and
                                 // the next add calls Init again to look it up afresh.
-                                if (num1 == 1)
+                                if (count == 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
