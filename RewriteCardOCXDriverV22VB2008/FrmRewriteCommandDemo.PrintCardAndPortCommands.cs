@@ -24,7 +24,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 
             do
             {
-                n = (int)Math.Round(Conversion.Val(Interaction.InputBox(t, "Discharge method", Conversions.ToString(1), -1, -1)));
+                n = (int)Math.Round(Conversion.Val(Interaction.InputBox(t, "Discharge method", "1", -1, -1)));
             } while (!(n >= 0 && n <= 2));
 
             if (Operators.CompareString(Common.StrPrintdata, "", false) != 0)
@@ -47,7 +47,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 
             do
             {
-                n = (int)Math.Round(Conversion.Val(Interaction.InputBox(t, "Discharge method", Conversions.ToString(1), -1, -1)));
+                n = (int)Math.Round(Conversion.Val(Interaction.InputBox(t, "Discharge method", "1", -1, -1)));
             } while (!(n >= 0 && n <= 2));
 
             if (Operators.CompareString(Common.StrPrintdata, "", false) != 0)
@@ -70,7 +70,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 
             do
             {
-                n = (int)Math.Round(Conversion.Val(Interaction.InputBox(t, "Discharge method", Conversions.ToString(1), -1, -1)));
+                n = (int)Math.Round(Conversion.Val(Interaction.InputBox(t, "Discharge method", "1", -1, -1)));
             } while (!(n >= 0 && n <= 2));
 
             SendCmd(72L, n.ToString(), 30000L);
@@ -94,7 +94,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             StatusBarPanel2.Text = "Reject response => (starting address + image data) > 320 dots";
 
             Common.BlockMode = true;
-            Rewrite_Card___OCX_Driver_V22___VB2008.My.MyProject.Forms.FormExternalImage.ShowDialog();
+            My.MyProject.Forms.FormExternalImage.ShowDialog();
 
             if (Operators.CompareString(Common.StrPrintdata, "", false) != 0)
                 SendCmd(77L, Common.StrPrintdata, 5000L);
@@ -107,7 +107,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             StatusBarPanel1.Text = "Barcode Data Setting Command";
             StatusBarPanel2.Text = "";
 
-            Rewrite_Card___OCX_Driver_V22___VB2008.My.MyProject.Forms.Form4E.ShowDialog();
+            My.MyProject.Forms.Form4E.ShowDialog();
 
             if (Operators.CompareString(Common.StrPrintdata, "", false) != 0)
                 SendCmd(78L, Common.StrPrintdata, 5000L);
@@ -123,22 +123,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             string t = Conversions.ToString((int)Interaction.MsgBox("Press 'Y' to discharge the card completely => Non-Target Card\r\nPress 'N' to discharge the card at front side => Target Card\r\nPress 'Cancel' to cancel this command", MsgBoxStyle.YesNoCancel, "Card Discharge Method"));
             string n = t;
 
-            bool isEqual = Operators.CompareString(t, Conversions.ToString(6), false) == 0;
-            if (isEqual) // yes=>n=1
+            if (Operators.CompareString(t, Conversions.ToString((int)MsgBoxResult.Yes), false) == 0) // yes=>n=1
             {
                 n = "1";
             }
             else
             {
-                isEqual = Operators.CompareString(t, Conversions.ToString(7), false) == 0;
-                if (isEqual) // no=>n=0
+                if (Operators.CompareString(t, Conversions.ToString((int)MsgBoxResult.No), false) == 0) // no=>n=0
                 {
                     n = "0";
                 }
                 else
                 {
-                    isEqual = Operators.CompareString(t, Conversions.ToString(2), false) == 0;
-                    if (isEqual) // cancel
+                    if (Operators.CompareString(t, Conversions.ToString((int)MsgBoxResult.Cancel), false) == 0) // cancel
                     {
                         return;
                     }
@@ -227,7 +224,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             StatusBarPanel1.Text = "";
             StatusBarPanel2.Text = "";
 
-            Rewrite_Card___OCX_Driver_V22___VB2008.My.MyProject.Forms.Form5A.ShowDialog();
+            My.MyProject.Forms.Form5A.ShowDialog();
 
             if (Operators.CompareString(Common.Parameter5A, "", false) != 0)
                 SendCmd(90L, Common.Parameter5A, 5000L);
@@ -245,7 +242,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
                 // Yes (6) => 1 enables the button, No (7) => 0 disables it
                 int n = (int)Interaction.MsgBox("Press 'Yes' to enable the cleaning button OR\r\nPress 'NO' to disable the cleaning button", MsgBoxStyle.YesNo, "Please select");
 
-                SendCmd(91L, Conversions.ToString(Math.Abs(7 - n)), 5000L);
+                SendCmd(91L, Conversions.ToString(Math.Abs((int)MsgBoxResult.No - n)), 5000L);
             }
         }
 
@@ -300,16 +297,16 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             OpenFileDialog1.FileName = "";
 
             bool IsLineMode;
-            bool IsSizeOK;
+            bool IsTooBig;
 
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 using Bitmap BitMap = (Bitmap)Image.FromFile(OpenFileDialog1.FileName);
 
                 // SIZE CHECK
-                IsSizeOK = (BitMap.Width > 480) || (BitMap.Height > 320);
+                IsTooBig = (BitMap.Width > 480) || (BitMap.Height > 320);
 
-                if (IsSizeOK)
+                if (IsTooBig)
                 {
                     Interaction.MsgBox("Size is too big! The size should be within 320 X 480.\r\nPress 'OK' to exit", MsgBoxStyle.OkOnly, "Image Size");
                     return;
@@ -340,7 +337,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 
                             for (double k = 0.0d; k <= Math.Ceiling(BitMap.Height / 8.0d) - 1.0d; k += 1.0d)
                             {
-                                Common.StrPrintdata += Conversion.Hex(Data[(int)Math.Round(k * 8.0d + 7.0d)] * 8 + Data[(int)Math.Round(k * 8.0d + 6.0d)] * 4 + Data[(int)Math.Round(k * 8.0d + 5.0d)] * 2 + Data[(int)Math.Round(k * 8.0d + 4.0d)]).ToString() + Conversion.Hex(Data[(int)Math.Round(k * 8.0d + 3.0d)] * 8 + Data[(int)Math.Round(k * 8.0d + 2.0d)] * 4 + Data[(int)Math.Round(k * 8.0d + 1.0d)] * 2 + Data[(int)Math.Round(k * 8.0d)]).ToString();
+                                Common.StrPrintdata += Conversion.Hex(Data[(int)Math.Round(k * 8.0d + 7.0d)] * 8 + Data[(int)Math.Round(k * 8.0d + 6.0d)] * 4 + Data[(int)Math.Round(k * 8.0d + 5.0d)] * 2 + Data[(int)Math.Round(k * 8.0d + 4.0d)]) + Conversion.Hex(Data[(int)Math.Round(k * 8.0d + 3.0d)] * 8 + Data[(int)Math.Round(k * 8.0d + 2.0d)] * 4 + Data[(int)Math.Round(k * 8.0d + 1.0d)] * 2 + Data[(int)Math.Round(k * 8.0d)]);
                             }
 
                             if (Operators.CompareString(Common.StrPrintdata, "", false) != 0)
@@ -353,10 +350,10 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
                     {
                         // Block Mode 
                         int maxLineSize = (int)Math.Round(Math.Ceiling(BitMap.Height / 8.0d));
-                        int l = (int)Math.Round(Math.Floor(512.0d / maxLineSize));
-                        int i2 = Conversions.ToInteger(Interaction.IIf(BitMap.Width % l == 0, (double)BitMap.Width / (double)l - 1.0d, Math.Floor((double)BitMap.Width / (double)l)));
+                        int columnsPerBlock = (int)Math.Round(Math.Floor(512.0d / maxLineSize));
+                        int lastBlock = Conversions.ToInteger(Interaction.IIf(BitMap.Width % columnsPerBlock == 0, (double)BitMap.Width / (double)columnsPerBlock - 1.0d, Math.Floor((double)BitMap.Width / (double)columnsPerBlock)));
 
-                        byte[,] Data = new byte[BitMap.Width - 1 + 1, (int)Math.Round(Math.Ceiling(BitMap.Height / 8.0d) * 8.0d - 1.0d) + 1];
+                        byte[,] Data = new byte[BitMap.Width, (int)Math.Round(Math.Ceiling(BitMap.Height / 8.0d) * 8.0d - 1.0d) + 1];
                         Common.StrPrintdata = "";
 
                         int kLoop;
@@ -371,19 +368,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
                             }
                             for (j = 0.0d; j <= Math.Ceiling(BitMap.Height / 8.0d) - 1.0d; j += 1.0d)
                             {
-                                Common.StrPrintdata += Conversion.Hex(Data[kLoop, (int)Math.Round(j * 8.0d + 7.0d)] * 8 + Data[kLoop, (int)Math.Round(j * 8.0d + 6.0d)] * 4 + Data[kLoop, (int)Math.Round(j * 8.0d + 5.0d)] * 2 + Data[kLoop, (int)Math.Round(j * 8.0d + 4.0d)]).ToString() + Conversion.Hex(Data[kLoop, (int)Math.Round(j * 8.0d + 3.0d)] * 8 + Data[kLoop, (int)Math.Round(j * 8.0d + 2.0d)] * 4 + Data[kLoop, (int)Math.Round(j * 8.0d + 1.0d)] * 2 + Data[kLoop, (int)Math.Round(j * 8.0d)]).ToString();
+                                Common.StrPrintdata += Conversion.Hex(Data[kLoop, (int)Math.Round(j * 8.0d + 7.0d)] * 8 + Data[kLoop, (int)Math.Round(j * 8.0d + 6.0d)] * 4 + Data[kLoop, (int)Math.Round(j * 8.0d + 5.0d)] * 2 + Data[kLoop, (int)Math.Round(j * 8.0d + 4.0d)]) + Conversion.Hex(Data[kLoop, (int)Math.Round(j * 8.0d + 3.0d)] * 8 + Data[kLoop, (int)Math.Round(j * 8.0d + 2.0d)] * 4 + Data[kLoop, (int)Math.Round(j * 8.0d + 1.0d)] * 2 + Data[kLoop, (int)Math.Round(j * 8.0d)]);
                             }
                         }
 
-                        for (kLoop = 0; kLoop <= i2; kLoop++)
+                        for (kLoop = 0; kLoop <= lastBlock; kLoop++)
                         {
-                            if (kLoop != i2)
+                            if (kLoop != lastBlock)
                             {
-                                SendCmd(77L, Conversions.ToString(kLoop * l) + ",0," + maxLineSize.ToString() + "," + Strings.Mid(Common.StrPrintdata, kLoop * l * maxLineSize * 2 + 1, maxLineSize * l * 2), 5000L);
+                                SendCmd(77L, Conversions.ToString(kLoop * columnsPerBlock) + ",0," + maxLineSize.ToString() + "," + Strings.Mid(Common.StrPrintdata, kLoop * columnsPerBlock * maxLineSize * 2 + 1, maxLineSize * columnsPerBlock * 2), 5000L);
                             }
                             else
                             {
-                                SendCmd(77L, Conversions.ToString(kLoop * l) + ",0," + maxLineSize.ToString() + "," + Strings.Right(Common.StrPrintdata, Strings.Len(Common.StrPrintdata) - kLoop * maxLineSize * l * 2), 5000L);
+                                SendCmd(77L, Conversions.ToString(kLoop * columnsPerBlock) + ",0," + maxLineSize.ToString() + "," + Strings.Right(Common.StrPrintdata, Strings.Len(Common.StrPrintdata) - kLoop * maxLineSize * columnsPerBlock * 2), 5000L);
                             }
                         }
                     }
@@ -420,9 +417,8 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 
         private void FrmRewriteCommandDemo_close(object sender, EventArgs e)
         {
-            long T;
-            T = AxVisualCard1.Release();
-            T = AxVisualCard1.Close();
+            AxVisualCard1.Release();
+            AxVisualCard1.Close();
         }
 
         private void SendCmd(long cmnd, string senddt, long TimeOut)
@@ -433,10 +429,10 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             TxtResponse.Clear();
             TxtStatus.Clear();
 
-            long l = AxVisualCard1.ClearCommunication();
-            l = AxVisualCard1.Communication((int)cmnd, senddt, (int)TimeOut, false);
+            AxVisualCard1.ClearCommunication();
+            long l = AxVisualCard1.Communication((int)cmnd, senddt, (int)TimeOut, false);
 
-            TxtCommand.Text = Conversion.Hex(cmnd).ToString() + "h";
+            TxtCommand.Text = Conversion.Hex(cmnd) + "h";
 
             if (l != 0)
             {
@@ -449,19 +445,19 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
                 {
                     Application.DoEvents();
                 }
-                while (AxVisualCard1.CommunicationResult == (int)0x6C);
+                while (AxVisualCard1.CommunicationResult == 0x6C);
 
                 if (AxVisualCard1.Result == 0)
                 {
                     // Status..
                     TxtStatus.Text = Conversion.Hex(AxVisualCard1.Status) + "h";
 
-                    if (AxVisualCard1.Status == (int)0x20)
+                    if (AxVisualCard1.Status == 0x20)
                     {
                         // Response..
                         TxtResponse.Text = Conversions.ToString(Interaction.IIf(Operators.CompareString(AxVisualCard1.RxString, "", false) == 0, "(Empty)", AxVisualCard1.RxString));
 
-                        if (cmnd == (int)0x70)
+                        if (cmnd == 0x70)
                         {
                             TxtMifareRead.Clear();
                             if (Conversion.Val("&h" + Strings.Mid(AxVisualCard1.RxString, 5, 2)) * 2 == Strings.Len(AxVisualCard1.RxString) - 10)
