@@ -39,23 +39,18 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
                     ArrKey[k].Visible = true;
                 }
 
-                int setNo;
-
                 //CODE128SetAの場合
                 if (RadioSetA.Checked)
                 {
-                    setNo = 0;
-                    this.SetKey(ref setNo);
+                    this.SetKey(0);
                     //CODE128SetBの場合
                 }
                 else if (RadioSetB.Checked)
                 {
-                    setNo = 1;
-                    this.SetKey(ref setNo);
+                    this.SetKey(1);
 
                 } else {
-                    setNo = 2;
-    				this.SetKey(ref setNo);
+    				this.SetKey(2);
 	    			//CODE128SetCの場合
                 }
 
@@ -169,22 +164,17 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             //割当開始
             GroupKey.Enabled = true;
 
-            int setNo;
-
             if (sender.Equals(RadioSetA))
             {
                 //ファンクションキーを割当
-                setNo = 0;
-                this.SetKey(ref setNo);
+                this.SetKey(0);
 
             }
             else if (sender.Equals(RadioSetB))
             {
-                setNo = 1;
-                this.SetKey(ref setNo);
+                this.SetKey(1);
             } else {
-                setNo = 2;
-            	this.SetKey(ref setNo);
+            	this.SetKey(2);
             }
         }
 

@@ -7,7 +7,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 
     public partial class Form4E : Form
     {
-        private void SetKey(ref int index)
+        private void SetKey(int index)
         {
             ArrKey[1].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "SPC", index == 1, "SPC", index == 2, "00" }));
             ArrKey[2].Text = Conversions.ToString(Interaction.Switch(new object[] { index == 0, "!", index == 1, "!", index == 2, "01" }));

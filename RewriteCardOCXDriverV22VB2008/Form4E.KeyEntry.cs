@@ -529,12 +529,12 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             }
             else
             {
-                if (Convert.ToBoolean((Convert.ToBoolean(Operators.CompareObjectGreaterEqual(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null), 1, false)) && Convert.ToBoolean(Operators.CompareObjectLessEqual(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null), 10, false))) ? true : false))
+                if (Convert.ToBoolean(Operators.CompareObjectGreaterEqual(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null), 1, false)) && Convert.ToBoolean(Operators.CompareObjectLessEqual(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null), 10, false)))
                 {
                     // 1 - 10
                     LblBarcodeData.Text = LblBarcodeData.Text + Conversions.ToString(Operators.SubtractObject(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null), 1));
                 }
-                else if (Convert.ToBoolean((Convert.ToBoolean(Operators.CompareObjectGreaterEqual(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null), 11, false)) && Convert.ToBoolean(Operators.CompareObjectLessEqual(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null), 12, false))) ? true : false))
+                else if (Convert.ToBoolean(Operators.CompareObjectGreaterEqual(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null), 11, false)) && Convert.ToBoolean(Operators.CompareObjectLessEqual(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(sender, null, "tag", new object[0], null, null, null), 12, false)))
                 {
                     // 11 - 12
                     if (true == RadioCode39.Checked | true == RadioCode39S.Checked | true == RadioCodaBar.Checked | true == RadioCodaBarS.Checked)
@@ -756,8 +756,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             ArrKey[102] = Btn102;
             ArrKey[103] = Btn103;
 
-            int keyIndex = 0;
-            SetKey(ref keyIndex);
+            SetKey(0);
         }
     }
 }
