@@ -962,14 +962,10 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
         /// </summary>
         private void LblX_Click(System.Object sender, System.EventArgs e) {
             int i;
-            int loopTo;
-            // FontSize is read once before the loop, so the row count stays fixed for the whole
-            // pass. If it is below 1 the loop does not run and nothing changes.
-            loopTo = FontSize;
             // Rows are 1-based and run up to FontSize inclusive. Both arrays need a first
             // dimension of at least FontSize + 1; for example, FontSize 24 uses rows 1 through 24
             // and needs a length of 25.
-            for (i = 1; i <= loopTo; i++) {
+            for (i = 1; i <= FontSize; i++) {
                 // The Tag is fetched late-bound by name and converted to an integer. A sender
                 // without a Tag property, or a Tag that does not convert, throws here before any
                 // dot is changed. An index outside the arrays throws on the first row.

@@ -735,11 +735,9 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             ArrLblDot[24, 24] = this.Label576;
 
 
-            int loopTo = FontSize;
-            for (int i = 1; i <= loopTo; i++)
+            for (int i = 1; i <= FontSize; i++)
             {
-                int loopTo1 = FontSize;
-                for (int j = 1; j <= loopTo1; j++)
+                for (int j = 1; j <= FontSize; j++)
                     ArrLblDot[i, j].Tag = (i - 1) * 24 + j;
             }
 
