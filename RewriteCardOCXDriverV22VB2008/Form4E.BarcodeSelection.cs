@@ -153,7 +153,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
         }
 
         //CODE128キーの切替え
-        private void RadioSet_CheckedChanged_1(object sender, System.EventArgs e)
+        private void RadioSet_Click(object sender, System.EventArgs e)
         {
 
             //クリア

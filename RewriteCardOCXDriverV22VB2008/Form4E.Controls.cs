@@ -184,7 +184,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var handler = new EventHandler(RadioSet_CheckedChanged_1);
+                var handler = new EventHandler(RadioSet_Click);
                 if (_RadioSetC != null)
                     _RadioSetC.Click -= handler;
                 _RadioSetC = value;
@@ -199,7 +199,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008 {
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode]
             set {
-                var handler = new EventHandler(RadioSet_CheckedChanged_1);
+                var handler = new EventHandler(RadioSet_Click);
                 if (_RadioSetB != null)
                     _RadioSetB.Click -= handler;
                 _RadioSetB = value;

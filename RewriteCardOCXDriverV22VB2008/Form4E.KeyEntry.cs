@@ -465,7 +465,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler handler = new System.EventHandler(RadioSet_CheckedChanged_1);
+                System.EventHandler handler = new System.EventHandler(RadioSet_Click);
                 if (_RadioSetA != null)
                 {
                     _RadioSetA.Click -= handler;

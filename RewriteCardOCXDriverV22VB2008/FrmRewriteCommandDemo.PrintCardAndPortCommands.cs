@@ -436,7 +436,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 
             if (l != 0)
             {
-                ResultPorperty();
+                ResultProperty();
                 ClosePort();
             }
             else
@@ -563,7 +563,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
 
             if (AxVisualCard1.Open(intPortNo, intBaudRate, 8, 0) != 0 || AxVisualCard1.Claim(1000) != 0)
             {
-                ResultPorperty();
+                ResultProperty();
                 return;
             }
 
@@ -579,7 +579,7 @@ namespace Rewrite_Card___OCX_Driver_V22___VB2008
             LockCmd(true);
         }
 
-        private void ResultPorperty()
+        private void ResultProperty()
         {
             StatusBarPanel1.Text = "Control error: Result = " + Conversion.Hex(AxVisualCard1.Result) + "h";
         }
